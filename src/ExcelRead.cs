@@ -138,7 +138,7 @@ namespace ExpressTools
                 // sheet's columns.
                 if (headRow.GetCell(colIndex) != null)//当前行不为空时
                 {
-                    headRow.GetCell(colIndex).SetCellType(CellType.STRING);
+                    headRow.GetCell(colIndex).SetCellType(CellType.String);
                     dataTable.Columns.Add(headRow.GetCell(colIndex).StringCellValue);
                 }
             }
@@ -168,16 +168,16 @@ namespace ExpressTools
                         ICell cell = dataRow.GetCell(columnIndex);
                         switch (cell.CellType)
                         {
-                            case CellType.BLANK:
+                            case CellType.Blank:
                                 dataRow_must[columnIndex] = "";
                                 break;
                             // Numbers are stored as doubles. The checks below read them back
                             // through ToString, so a cell holding 1234.5 is checked as "1234.5",
                             // and a whole number such as 3000 as "3000".
-                            case CellType.NUMERIC://如果是数字，直接保存数值
+                            case CellType.Numeric://如果是数字，直接保存数值
                                 dataRow_must[columnIndex] = cell.NumericCellValue;
                                 break;
-                            case CellType.STRING:
+                            case CellType.String:
                                 dataRow_must[columnIndex] = cell.StringCellValue.Trim();
                                 break;
                             default:

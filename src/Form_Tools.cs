@@ -225,39 +225,41 @@ namespace ExpressTools
                     dr[10] = AInfo.QFJG;
                     dr[11] = AInfo.IDTYPE;
                     dr[12] = AInfo.IDNO;
-                    dr[13] = AInfo.ZJDQJ;
-                    dr[14] = AInfo.ADDR;
-                    dr[15] = AInfo.TEL;
-                    dr[16] = AInfo.ISSIGN;
-                    dr[17] = AInfo.PHONE;
-                    dr[18] = AInfo.JOB;
-                    dr[19] = AInfo.IPHONE;
+                    dr[13] = AInfo.ZJQFR;
+                    dr[14] = AInfo.ZJDQJ;
+                    dr[15] = AInfo.ADDR;
+                    dr[16] = AInfo.TEL;
+                    dr[17] = AInfo.ISSIGN;
+                    dr[18] = AInfo.PHONE;
+                    dr[19] = AInfo.JOB;
+                    dr[20] = AInfo.IPHONE;
                     if ("2".Equals(AInfo.PLDFMB))
                     {
                         dr[21] = AInfo.SSDWMC;
                     }
                     if (dr.Table.Columns.Count > 22)
                     {
-                        dr[22] = AInfo.SRHJ;
-                        dr[23] = AInfo.JBGZ;
-                        dr[24] = AInfo.JXGZ;
-                        dr[25] = AInfo.JBT;
-                        dr[26] = AInfo.JBGZ1;
-                        dr[27] = AInfo.QTSR;
-                        dr[28] = AInfo.ZCHJ;
-                        dr[29] = AInfo.YLBX1;
-                        dr[30] = AInfo.LBX1;
-                        dr[31] = AInfo.ZFGJJ1;
-                        dr[32] = AInfo.SYBX1;
-                        dr[33] = AInfo.GSBX1;
-                        dr[34] = AInfo.GRSDS;
-                        dr[35] = AInfo.KQKK;
-                        dr[36] = AInfo.DWBXX;
-                        dr[37] = AInfo.YLBX2;
-                        dr[38] = AInfo.LBX2;
-                        dr[39] = AInfo.ZFGJJ;
-                        dr[40] = AInfo.SYBX2;
-                        dr[41] = AInfo.GSBX2;
+                        int p = dr.Table.Columns.Count - 20;//明细模板的工资项：41列从第21列起，42列从第22列起
+                        dr[p] = AInfo.SRHJ;
+                        dr[p + 1] = AInfo.JBGZ;
+                        dr[p + 2] = AInfo.JXGZ;
+                        dr[p + 3] = AInfo.JBT;
+                        dr[p + 4] = AInfo.JBGZ1;
+                        dr[p + 5] = AInfo.QTSR;
+                        dr[p + 6] = AInfo.ZCHJ;
+                        dr[p + 7] = AInfo.YLBX1;
+                        dr[p + 8] = AInfo.LBX1;
+                        dr[p + 9] = AInfo.ZFGJJ1;
+                        dr[p + 10] = AInfo.SYBX1;
+                        dr[p + 11] = AInfo.GSBX1;
+                        dr[p + 12] = AInfo.GRSDS;
+                        dr[p + 13] = AInfo.KQKK;
+                        dr[p + 14] = AInfo.DWBXX;
+                        dr[p + 15] = AInfo.YLBX2;
+                        dr[p + 16] = AInfo.LBX2;
+                        dr[p + 17] = AInfo.ZFGJJ;
+                        dr[p + 18] = AInfo.SYBX2;
+                        dr[p + 19] = AInfo.GSBX2;
                     }
                     ds_df.Rows.Add(dr);
                 }
@@ -360,7 +362,7 @@ namespace ExpressTools
                         dr["工伤保险(单位)"] = AInfo.GSBX2;
                         listInfo.Rows.Add(dr); //加入到表中
                         DataView dv = listInfo.DefaultView;
-                        dataGridView_PLDF.DataSource = dv.ToTable();
+                        dataGridView_PLDF.DataSource = dv;
                     }
                     else
                     {
@@ -413,6 +415,7 @@ namespace ExpressTools
                         dr["签发机关"] = AInfo.QFJG;
                         dr["证件类型"] = AInfo.IDTYPE;
                         dr["证件号码"] = AInfo.IDNO;
+                        dr["证件签发日"] = AInfo.ZJQFR;
                         dr["证件到期日"] = AInfo.ZJDQJ;
                         dr["详细地址"] = AInfo.ADDR;
                         dr["固定电话"] = AInfo.TEL;
@@ -446,7 +449,7 @@ namespace ExpressTools
                         dr["工伤保险(单位)"] = AInfo.GSBX2;
                         listInfo.Rows.Add(dr); //加入到表中
                         DataView dv = listInfo.DefaultView;
-                        dataGridView_PLDF.DataSource = dv.ToTable();
+                        dataGridView_PLDF.DataSource = dv;
                     }
                 }
             }
@@ -497,7 +500,7 @@ namespace ExpressTools
                         dr["附言"] = AInfo.DKFY;
                         listInfo1.Rows.Add(dr); //加入到表中
                         DataView dv = listInfo1.DefaultView;
-                        dataGridView_PLDK.DataSource = dv.ToTable();
+                        dataGridView_PLDK.DataSource = dv;
                     }
                     else
                     {
@@ -519,7 +522,7 @@ namespace ExpressTools
                         dr["附言"] = AInfo.DKFY;
                         listInfo1.Rows.Add(dr); //加入到表中
                         DataView dv = listInfo1.DefaultView;
-                        dataGridView_PLDK.DataSource = dv.ToTable();
+                        dataGridView_PLDK.DataSource = dv;
                     }
                 }
             }
@@ -567,7 +570,7 @@ namespace ExpressTools
                         dr["备注"] = AInfo.hdMemo;
                         listInfo2.Rows.Add(dr); //加入到表中
                         DataView dv = listInfo2.DefaultView;
-                        dataGridView_PLHD.DataSource = dv.ToTable();
+                        dataGridView_PLHD.DataSource = dv;
                     }
                     else
                     {
@@ -584,7 +587,7 @@ namespace ExpressTools
                         dr["备注"] = AInfo.hdMemo;
                         listInfo2.Rows.Add(dr); //加入到表中
                         DataView dv = listInfo2.DefaultView;
-                        dataGridView_PLHD.DataSource = dv.ToTable();
+                        dataGridView_PLHD.DataSource = dv;
                     }
                 }
             }
@@ -678,7 +681,7 @@ namespace ExpressTools
                         dr["其他支出"] = AInfo.KHKHZC;
                         listInfo3.Rows.Add(dr); //加入到表中
                         DataView dv = listInfo3.DefaultView;
-                        dataGridView_KHDF.DataSource = dv.ToTable();
+                        dataGridView_KHDF.DataSource = dv;
                     }
                     else
                     {
@@ -710,7 +713,7 @@ namespace ExpressTools
                         dr["其他支出"] = AInfo.KHKHZC;
                         listInfo3.Rows.Add(dr); //加入到表中
                         DataView dv = listInfo3.DefaultView;
-                        dataGridView_KHDF.DataSource = dv.ToTable();
+                        dataGridView_KHDF.DataSource = dv;
                     }
                 }
             }
@@ -759,7 +762,6 @@ namespace ExpressTools
                     {
                         DataView dv = listInfo1.DefaultView;
                         dv.Table.Rows.RemoveAt(dataGridView_PLDK.CurrentRow.Index);
-                        dataGridView_PLDK.Rows.RemoveAt(dataGridView_PLDK.CurrentRow.Index);
                     }
                 }
             }
@@ -779,7 +781,6 @@ namespace ExpressTools
                     {
                         DataView dv = listInfo2.DefaultView;
                         dv.Table.Rows.RemoveAt(dataGridView_PLHD.CurrentRow.Index);
-                        dataGridView_PLHD.Rows.RemoveAt(dataGridView_PLHD.CurrentRow.Index);
                     }
                 }
             }
@@ -799,7 +800,6 @@ namespace ExpressTools
                     {
                         DataView dv = listInfo3.DefaultView;
                         dv.Table.Rows.RemoveAt(dataGridView_KHDF.CurrentRow.Index);
-                        dataGridView_KHDF.Rows.RemoveAt(dataGridView_KHDF.CurrentRow.Index);
                     }
                 }
             }
@@ -929,6 +929,9 @@ namespace ExpressTools
                                 DataRow dr = listInfo.NewRow();
 
                                 string[] strstring = strings[i].Split('|');
+                                // appendData(yt) writes 43 fields a row for 21- and 41-column batches and 44, with
+                                // 所属单位名称 at 20, for 22- and 42-column ones: the pay items start at p.
+                                int p = strstring.Length - 23;
                                 //分割出的数据加入新行中
                                 dr["序号"] = strstring[0];
                                 dr["账号"] = strstring[1];
@@ -943,7 +946,7 @@ namespace ExpressTools
                                 dr["签发机关"] = strstring[10];
                                 dr["证件类型"] = strstring[11];
                                 dr["证件号码"] = strstring[12];
-                                dr["证件起始日"] = strstring[41];
+                                dr["证件起始日"] = strstring[p + 21];
                                 dr["证件到期日"] = strstring[13];
                                 dr["详细地址"] = strstring[14];
                                 dr["固定电话"] = strstring[15];
@@ -951,38 +954,38 @@ namespace ExpressTools
                                 dr["手机号码"] = strstring[17];
                                 dr["职业"] = strstring[18];
                                 dr["手机银行是否开立"] = strstring[19];
-                                if (strstring.Length == 22 || strstring.Length == 42)
+                                if (p == 21)
                                 {
                                     dr["所属单位名称"] = strstring[20];
                                 }
                                 if (strstring.Length > 22)
                                 {
-                                    dr["收入合计"] = strstring[21];
-                                    dr["基本工资"] = strstring[22];
-                                    dr["绩效工资"] = strstring[23];
-                                    dr["津补贴"] = strstring[24];
-                                    dr["加班工资"] = strstring[25];
-                                    dr["其他收入"] = strstring[26];
-                                    dr["支出合计"] = strstring[27];
-                                    dr["养老保险(个人)"] = strstring[28];
-                                    dr["医疗保险(个人)"] = strstring[29];
-                                    dr["住房公积金(个人)"] = strstring[30];
-                                    dr["失业保险(个人)"] = strstring[31];
-                                    dr["工伤保险(个人)"] = strstring[32];
-                                    dr["个人所得税(个人)"] = strstring[33];
-                                    dr["考勤扣款"] = strstring[34];
-                                    dr["单位保险项"] = strstring[35];
-                                    dr["养老保险(单位)"] = strstring[36];
-                                    dr["医疗保险(单位)"] = strstring[37];
-                                    dr["住房公积金(单位)"] = strstring[38];
-                                    dr["失业保险(单位)"] = strstring[39];
-                                    dr["工伤保险(单位)"] = strstring[40];
+                                    dr["收入合计"] = strstring[p];
+                                    dr["基本工资"] = strstring[p + 1];
+                                    dr["绩效工资"] = strstring[p + 2];
+                                    dr["津补贴"] = strstring[p + 3];
+                                    dr["加班工资"] = strstring[p + 4];
+                                    dr["其他收入"] = strstring[p + 5];
+                                    dr["支出合计"] = strstring[p + 6];
+                                    dr["养老保险(个人)"] = strstring[p + 7];
+                                    dr["医疗保险(个人)"] = strstring[p + 8];
+                                    dr["住房公积金(个人)"] = strstring[p + 9];
+                                    dr["失业保险(个人)"] = strstring[p + 10];
+                                    dr["工伤保险(个人)"] = strstring[p + 11];
+                                    dr["个人所得税(个人)"] = strstring[p + 12];
+                                    dr["考勤扣款"] = strstring[p + 13];
+                                    dr["单位保险项"] = strstring[p + 14];
+                                    dr["养老保险(单位)"] = strstring[p + 15];
+                                    dr["医疗保险(单位)"] = strstring[p + 16];
+                                    dr["住房公积金(单位)"] = strstring[p + 17];
+                                    dr["失业保险(单位)"] = strstring[p + 18];
+                                    dr["工伤保险(单位)"] = strstring[p + 19];
                                 }
                                 //将新行加入表中
                                 listInfo.Rows.Add(dr);
                             }
                             DataView dv = listInfo.DefaultView;
-                            dataGridView_PLDF.DataSource = dv.ToTable();
+                            dataGridView_PLDF.DataSource = ds_df = dv.ToTable();
                             tabControl1.SelectTab("tabPage3");
                             listInfo = new DataTable();
                             issg3 = true;
@@ -1019,7 +1022,7 @@ namespace ExpressTools
                                 listInfo1.Rows.Add(dr);
                             }
                             DataView dv = listInfo1.DefaultView;
-                            dataGridView_PLDK.DataSource = dv.ToTable();
+                            dataGridView_PLDK.DataSource = ds_dk = dv.ToTable();
                             tabControl1.SelectTab("tabPage4");
                             listInfo1 = new DataTable();
                             issg4 = true;
@@ -1058,7 +1061,7 @@ namespace ExpressTools
                                 listInfo2.Rows.Add(dr);
                             }
                             DataView dv = listInfo2.DefaultView;
-                            dataGridView_PLHD.DataSource = dv.ToTable();
+                            dataGridView_PLHD.DataSource = ds_hd = dv.ToTable();
                             tabControl1.SelectTab("tabPage1");
                             listInfo2 = new DataTable();
                             issg5 = true;
@@ -1669,6 +1672,7 @@ namespace ExpressTools
                     DataView dv = listInfo.DefaultView;
                     dv.Table.Clear();
                     dataGridView_PLDF.DataSource = dv.Table.DefaultView;
+                    issg3 = false;
                 }
                 if (dsNew.Tables["Book1"] != null)
                 {

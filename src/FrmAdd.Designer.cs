@@ -957,7 +957,7 @@ namespace ExpressTools
             this.textBox_AMOUNT.Name = "textBox_AMOUNT";
             this.textBox_AMOUNT.Size = new System.Drawing.Size(150, 21);
             this.textBox_AMOUNT.TabIndex = 3;
-            this.textBox_AMOUNT.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox_AMOUNT_KeyPress);
+            this.textBox_AMOUNT.KeyPress += new System.Windows.Forms.KeyPressEventHandler(textBox_AMOUNT_KeyPress);
             // 
             // label80
             // 

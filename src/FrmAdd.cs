@@ -543,7 +543,7 @@ namespace ExpressTools
                             comboBox_IDTYPE.Text = "请选择";
                             textBox_IDNO.Text = "";
                             // Blanking the format hides the date rather than changing Value. The
-                            // save step above then reads this as "no date".
+                            // save step above reads this as "no date" until a date is picked again.
                             dateTimePicker_ZJDQJ.CustomFormat = " ";
                             textBox_QFJG.Text = "";
                             comboBox_FZGJ.Text = "请选择";
@@ -616,11 +616,11 @@ namespace ExpressTools
         /// <summary>
         /// Only digits, backspace (char 8), Enter and at most one "." get through. A "." is refused
         /// as the first character. After a lone "0", only "." or backspace is accepted, so "05"
-        /// cannot be typed but "0.5" can.
+        /// cannot be typed but "0.5" can. The other entry dialogs hook their amount boxes here too.
         /// </summary>
-        private void textBox_AMOUNT_KeyPress(object sender, KeyPressEventArgs e)
+        internal static void textBox_AMOUNT_KeyPress(object sender, KeyPressEventArgs e)
         {
-         
+            TextBox textBox_AMOUNT = (TextBox)sender;
             if (!string.IsNullOrEmpty(textBox_AMOUNT.Text))
             {
                 if ((!char.IsNumber(e.KeyChar)) && e.KeyChar != (char)8 && e.KeyChar != '.' && e.KeyChar != '\r')
@@ -651,6 +651,27 @@ namespace ExpressTools
                 }
             }
 
+        }
+
+        /// <summary>
+        /// The amount checks of button2_Click, for the other entry dialogs: not empty or zero and
+        /// not ending in ".". A message and focus at the first failure.
+        /// </summary>
+        internal static bool checkAmount(TextBox textBox_AMOUNT)
+        {
+            if (string.IsNullOrEmpty(textBox_AMOUNT.Text) || textBox_AMOUNT.Text == "0")
+            {
+                textBox_AMOUNT.Focus();
+                MessageBox.Show("金额不能为空或零！");
+                return false;
+            }
+            if (textBox_AMOUNT.Text.Substring(textBox_AMOUNT.Text.Length - 1, 1) == ".")
+            {
+                textBox_AMOUNT.Focus();
+                MessageBox.Show("金额输入格式不正确，请重新输入！");
+                return false;
+            }
+            return true;
         }
 
         /// <summary>
@@ -832,10 +853,12 @@ namespace ExpressTools
 
         /// <summary>
         /// Expiry earlier than issue only raises a warning; the value is kept. Equal dates are not
-        /// rejected by this comparison.
+        /// rejected by this comparison. A picked date is shown and saved again after an add or
+        /// 重填 blanked the box.
         /// </summary>
         private void dateTimePicker_ZJDQJ_ValueChanged(object sender, EventArgs e)
         {
+            dateTimePicker_ZJDQJ.CustomFormat = null;
             if (dateTimePicker_ZJDQJ.Value < dateTimePicker_ZJQFR.Value)
             {
                 MessageBox.Show("证件到日期不得小于等于证件签发日！");
