@@ -362,7 +362,7 @@ namespace ExpressTools
                         dr["工伤保险(单位)"] = AInfo.GSBX2;
                         listInfo.Rows.Add(dr); //加入到表中
                         DataView dv = listInfo.DefaultView;
-                        dataGridView_PLDF.DataSource = dv;
+                        dataGridView_PLDF.DataSource = new DataView(listInfo);//列刚重建，换一个视图让表格重新生成列
                     }
                     else
                     {
@@ -500,7 +500,7 @@ namespace ExpressTools
                         dr["附言"] = AInfo.DKFY;
                         listInfo1.Rows.Add(dr); //加入到表中
                         DataView dv = listInfo1.DefaultView;
-                        dataGridView_PLDK.DataSource = dv;
+                        dataGridView_PLDK.DataSource = new DataView(listInfo1);//列刚重建，换一个视图让表格重新生成列
                     }
                     else
                     {
@@ -570,7 +570,7 @@ namespace ExpressTools
                         dr["备注"] = AInfo.hdMemo;
                         listInfo2.Rows.Add(dr); //加入到表中
                         DataView dv = listInfo2.DefaultView;
-                        dataGridView_PLHD.DataSource = dv;
+                        dataGridView_PLHD.DataSource = new DataView(listInfo2);//列刚重建，换一个视图让表格重新生成列
                     }
                     else
                     {
@@ -681,7 +681,7 @@ namespace ExpressTools
                         dr["其他支出"] = AInfo.KHKHZC;
                         listInfo3.Rows.Add(dr); //加入到表中
                         DataView dv = listInfo3.DefaultView;
-                        dataGridView_KHDF.DataSource = dv;
+                        dataGridView_KHDF.DataSource = new DataView(listInfo3);//列刚重建，换一个视图让表格重新生成列
                     }
                     else
                     {

@@ -98,7 +98,7 @@ namespace ExpressTools.Tests
             Set(form, "textBox_KHIDCARD", "11010119900101123" + (int)name[0] % 10);
             Set(form, "textBox_KHIPONE", "1380000000" + (int)name[0] % 10);
             Set(form, "textBox_KHKHZH", "6222" + (int)name[0]);
-            Get<ComboBox>(form, "comboBox_KHKHLX").SelectedValue = "2";
+            Get<ComboBox>(form, "comboBox_KHKHLX").SelectedValue = "1";
             Get<ComboBox>(form, "comboBox_KHJMSF").SelectedValue = "1";
             Set(form, "textBox_KHKHJE", amount);
         }

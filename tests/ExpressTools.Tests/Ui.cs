@@ -8,6 +8,9 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Xunit;
 
+// The exports share config\EditionNumber.xml beside the exe: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ExpressTools.Tests
 {
     /// <summary>
@@ -20,6 +23,8 @@ namespace ExpressTools.Tests
     {
         static readonly string Exe = new Uri(typeof(Ui).Assembly.CodeBase).LocalPath;
         public static readonly string Dir = Path.GetDirectoryName(Exe);
+        /// <summary>The DES key of the .prirerix files.</summary>
+        public static readonly string Key = (string)typeof(Form_Tools).GetField("key", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
 
         protected void InChild(Action body, [CallerMemberName] string test = null)
         {
@@ -170,6 +175,8 @@ namespace ExpressTools.Tests
                 else
                 {
                     ((FileDialog)dialog).FileName = path;
+                    // Mono's file dialog takes a close without its own OK button as a cancel.
+                    typeof(FileDialog).GetField("disable_form_closed_event", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dialog, true);
                 }
                 form.DialogResult = DialogResult.OK;
             };

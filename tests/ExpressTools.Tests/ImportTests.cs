@@ -1,0 +1,138 @@
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ExpressTools.Tests
+{
+    /// <summary>
+    /// 导入文件 of Excel and .prirerix batches, and what the tab does with rows added, edited or
+    /// cleared after an import.
+    /// </summary>
+    public class ImportTests : Ui
+    {
+        static void Import(Form_Tools tools, string path)
+        {
+            Answer(() => Click(tools, "toolStripButton3_Click"), Choose(path));
+        }
+
+        static AddInfo Keyed(string template)
+        {
+            return new AddInfo { PLDFMB = template, ACCNO = "2001", CCY = "CNY", AMOUNT = "1437", C_NAME = "王五", ZJQFR = "20210101", ZJDQJ = "20310101",
+                ADDR = "新地址", IPHONE = "Y", SSDWMC = "新单位", SRHJ = "1500", GSBX2 = "25" };
+        }
+
+        /// <summary>A row keyed in after an Excel 代发 import lands in the batch's own columns.</summary>
+        [Fact]
+        public void RowAddedAfterExcelImportFollowsTheBatchColumns()
+        {
+            InChild(() =>
+            {
+                foreach (int width in new[] { 21, 22, 41, 42 })
+                {
+                    Form_Tools tools = Start(0);
+                    string template = width == 21 ? "批量代发工资模板" : width == 22 ? "批量代发工资模板(财政)" : width == 41 ? "批量代发工资模板(明细)" : "批量代发工资模板(财政明细)";
+                    Import(tools, Batches.Fill(template, Batches.DF(1, width), Batches.DF(2, width)));
+                    tools.frm_transfEvent(Keyed(width == 22 || width == 42 ? "2" : "1"));
+                    Assert.Equal(3, Get<DataGridView>(tools, "dataGridView_PLDF").Rows.Count);
+                    DataRow row = tools.ds_df.Rows[2];
+                    Assert.Equal("3", row["序号"]);
+                    Assert.Equal("20210101", row["证件签发日"]);
+                    Assert.Equal("20310101", row["证件到期日"]);
+                    Assert.Equal("新地址", row["详细地址"]);
+                    Assert.Equal("Y", row["手机银行是否开立"]);
+                    if (width == 22 || width == 42)
+                    {
+                        Assert.Equal("新单位", row["所属单位名称"]);
+                    }
+                    if (width > 22)
+                    {
+                        Assert.Equal("1500", row["收入合计"]);
+                        Assert.Equal("25", row["工伤保险(单位)"]);
+                    }
+                    tools.Close();
+                }
+            });
+        }
+
+        /// <summary>After a .prirerix import the table that the grid shows takes the added and edited rows.</summary>
+        [Fact]
+        public void PrirerixImportThenAddAndEdit()
+        {
+            InChild(() =>
+            {
+                string dir = TempDir();
+                string[] grids = { "dataGridView_PLDF", "dataGridView_PLDK", "dataGridView_PLHD" };
+                // A 42-column 代发 row as appendData(yt) writes it: 证件签发日 moves to the end.
+                string[] df = new string[44].Select(f => "").ToArray();
+                df[0] = "1"; df[1] = "1001"; df[2] = "CNY"; df[3] = "10"; df[5] = "张一"; df[13] = "20300101"; df[20] = "单位";
+                df[41] = "01"; df[42] = "20200101"; df[43] = "EN";
+                string[] rows = { string.Join("|", df) + ";",
+                    "1|U1|张一|6222|10|CNY|地址|附言|EN;", "1|6222|张一|CNY|10|银行|地址|用途|备注|EN;" };
+                AddInfo[] added = { new AddInfo { PLDFMB = "2", ACCNO = "2001", CCY = "CNY", AMOUNT = "20", C_NAME = "王五", SSDWMC = "单位" }, new AddInfo { OTHUSERNO = "U2", DKAMT = "20" }, new AddInfo { hdAcctNo = "6223", hdAmount = "20" } };
+                for (int tab = 0; tab < 3; tab++)
+                {
+                    string file = Path.Combine(dir, tab + ".prirerix");
+                    File.WriteAllText(file, Form_Tools.EncryptFile(tab + "|1|10|工资,;" + rows[tab], Key));
+                    Form_Tools tools = Start(0);
+                    Import(tools, file);
+                    Assert.Equal(tab, Get<TabControl>(tools, "tabControl1").SelectedIndex);
+                    tools.frm_transfEvent(added[tab]);
+                    Assert.Equal("2/30", Status(tools));
+                    Answer(() => DoubleClick(tools, grids[tab], 1), form =>
+                    {
+                        Set(form, new[] { "textBox_AMOUNT", "textBox_DKAMT", "textBox_hdAmount" }[tab], "30");
+                        Click(form, "button2_Click");
+                    });
+                    DataTable table = new[] { tools.ds_df, tools.ds_dk, tools.ds_hd }[tab];
+                    Assert.Same(table, Get<DataGridView>(tools, grids[tab]).DataSource);
+                    Assert.Equal("30", table.Rows[1][tab == 0 ? 3 : 4]);
+                    tools.Close();
+                }
+            });
+        }
+
+        /// <summary>A 代发 batch exported and imported back shows the cells it had.</summary>
+        [Fact]
+        public void ExportedDFBatchImportsBackUnchanged()
+        {
+            InChild(() =>
+            {
+                string dir = TempDir();
+                foreach (int width in new[] { 41, 42 })
+                {
+                    Form_Tools tools = Start(0);
+                    Import(tools, Batches.Fill(width == 41 ? "批量代发工资模板(明细)" : "批量代发工资模板(财政明细)", Batches.DF(1, width), Batches.DF(2, width)));
+                    DataTable before = tools.ds_df.Copy();
+                    Answer(() => Click(tools, "toolStripButton4_Click"),
+                        form => { Set(form, "textBox_YT", "工资" + width); Click(form, "button2_Click"); }, Choose(dir), Says("导出成功！"));
+                    Form_Tools back = Start(0);
+                    Import(back, Directory.GetFiles(dir, "工资" + width + "_*.prirerix").Single());
+                    DataTable shown = (DataTable)Get<DataGridView>(back, "dataGridView_PLDF").DataSource;
+                    foreach (DataColumn column in before.Columns)
+                    {
+                        string name = column.ColumnName == "证件签发日" ? "证件起始日" : column.ColumnName;
+                        Assert.Equal(before.Rows.Cast<DataRow>().Select(r => r[column] + ""), shown.Rows.Cast<DataRow>().Select(r => r[name] + ""));
+                    }
+                    Assert.Equal(width == 41 ? "" : "单位2", shown.Rows[1]["所属单位名称"] + "");
+                }
+            });
+        }
+
+        /// <summary>清屏 after an import leaves the tab keying rows into the list it shows.</summary>
+        [Fact]
+        public void ClearAfterImportThenAddShowsTheRow()
+        {
+            InChild(() =>
+            {
+                Form_Tools tools = Start(0);
+                Import(tools, Batches.Fill("批量代发工资模板", Batches.DF(1, 21), Batches.DF(2, 21)));
+                Click(tools, "toolStripButton7_Click");
+                tools.frm_transfEvent(Keyed("1"));
+                Assert.Equal("1/1437", Status(tools));
+                Assert.Equal("2001", Cell(tools, "dataGridView_PLDF", 0, "账号"));
+            });
+        }
+    }
+}
