@@ -879,7 +879,7 @@ namespace ExpressTools
                         if (strXml.Substring(0, 1) == "0")
                         {
                             listInfo.Columns.Clear();
-                            xhdf = 1;
+                            xhdf = str1.Split(';').Length - 1;//下一行接着导入的行编号
                             listInfo.Columns.Add("序号");
                             listInfo.Columns.Add("账号");
                             listInfo.Columns.Add("币种");
@@ -992,7 +992,7 @@ namespace ExpressTools
                         }else if (strXml.Substring(0, 1) == "1")
                         {
                             listInfo1.Columns.Clear();
-                            xhdk = 1;
+                            xhdk = str1.Split(';').Length - 1;//下一行接着导入的行编号
                             listInfo1.Columns.Add("序号");
                             listInfo1.Columns.Add("第三方用户号");
                             listInfo1.Columns.Add("代扣户名");
@@ -1030,7 +1030,7 @@ namespace ExpressTools
                         else if (strXml.Substring(0, 1) == "2")
                         {
                             listInfo2.Columns.Clear();
-                            xhhd = 1;
+                            xhhd = str1.Split(';').Length - 1;//下一行接着导入的行编号
                             listInfo2.Columns.Add("序号");
                             listInfo2.Columns.Add("收款人账号");
                             listInfo2.Columns.Add("收款人名称");

@@ -56,7 +56,10 @@ namespace ExpressTools.Tests
             });
         }
 
-        /// <summary>After a .prirerix import the table that the grid shows takes the added and edited rows.</summary>
+        /// <summary>
+        /// After a .prirerix import the table that the grid shows takes the added and edited rows,
+        /// and an added row is numbered after the imported ones.
+        /// </summary>
         [Fact]
         public void PrirerixImportThenAddAndEdit()
         {
@@ -68,26 +71,29 @@ namespace ExpressTools.Tests
                 string[] df = new string[44].Select(f => "").ToArray();
                 df[0] = "1"; df[1] = "1001"; df[2] = "CNY"; df[3] = "10"; df[5] = "张一"; df[13] = "20300101"; df[20] = "单位";
                 df[41] = "01"; df[42] = "20200101"; df[43] = "EN";
-                string[] rows = { string.Join("|", df) + ";",
-                    "1|U1|张一|6222|10|CNY|地址|附言|EN;", "1|6222|张一|CNY|10|银行|地址|用途|备注|EN;" };
+                string first = string.Join("|", df) + ";";
+                string[] rows = { first + first.Replace("1|1001|", "2|1002|"),
+                    "1|U1|张一|6222|10|CNY|地址|附言|EN;2|U9|张二|6229|10|CNY|地址|附言|EN;",
+                    "1|6222|张一|CNY|10|银行|地址|用途|备注|EN;2|6229|张二|CNY|10|银行|地址|用途|备注|EN;" };
                 AddInfo[] added = { new AddInfo { PLDFMB = "2", ACCNO = "2001", CCY = "CNY", AMOUNT = "20", C_NAME = "王五", SSDWMC = "单位" }, new AddInfo { OTHUSERNO = "U2", DKAMT = "20" }, new AddInfo { hdAcctNo = "6223", hdAmount = "20" } };
                 for (int tab = 0; tab < 3; tab++)
                 {
                     string file = Path.Combine(dir, tab + ".prirerix");
-                    File.WriteAllText(file, Form_Tools.EncryptFile(tab + "|1|10|工资,;" + rows[tab], Key));
+                    File.WriteAllText(file, Form_Tools.EncryptFile(tab + "|2|20|工资,;" + rows[tab], Key));
                     Form_Tools tools = Start(0);
                     Import(tools, file);
                     Assert.Equal(tab, Get<TabControl>(tools, "tabControl1").SelectedIndex);
                     tools.frm_transfEvent(added[tab]);
-                    Assert.Equal("2/30", Status(tools));
-                    Answer(() => DoubleClick(tools, grids[tab], 1), form =>
+                    Assert.Equal("3/40", Status(tools));
+                    Assert.Equal("3", Cell(tools, grids[tab], 2, "序号"));
+                    Answer(() => DoubleClick(tools, grids[tab], 2), form =>
                     {
                         Set(form, new[] { "textBox_AMOUNT", "textBox_DKAMT", "textBox_hdAmount" }[tab], "30");
                         Click(form, "button2_Click");
                     });
                     DataTable table = new[] { tools.ds_df, tools.ds_dk, tools.ds_hd }[tab];
                     Assert.Same(table, Get<DataGridView>(tools, grids[tab]).DataSource);
-                    Assert.Equal("30", table.Rows[1][tab == 0 ? 3 : 4]);
+                    Assert.Equal("30", table.Rows[2][tab == 0 ? 3 : 4]);
                     tools.Close();
                 }
             });
