@@ -102,7 +102,7 @@ namespace ExpressTools
             // label5
             // 
             this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(344, 24);
+            this.label5.Location = new System.Drawing.Point(315, 24);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(29, 12);
             this.label5.TabIndex = 8;
@@ -112,7 +112,7 @@ namespace ExpressTools
             // 
             this.comboBox_DKCCY.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_DKCCY.FormattingEnabled = true;
-            this.comboBox_DKCCY.Location = new System.Drawing.Point(375, 20);
+            this.comboBox_DKCCY.Location = new System.Drawing.Point(346, 20);
             this.comboBox_DKCCY.Name = "comboBox_DKCCY";
             this.comboBox_DKCCY.Size = new System.Drawing.Size(150, 20);
             this.comboBox_DKCCY.TabIndex = 9;
@@ -120,7 +120,7 @@ namespace ExpressTools
             // label6
             // 
             this.label6.AutoSize = true;
-            this.label6.Location = new System.Drawing.Point(320, 52);
+            this.label6.Location = new System.Drawing.Point(291, 52);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(53, 12);
             this.label6.TabIndex = 10;
@@ -128,7 +128,7 @@ namespace ExpressTools
             // 
             // textBox_DKADDR
             // 
-            this.textBox_DKADDR.Location = new System.Drawing.Point(375, 48);
+            this.textBox_DKADDR.Location = new System.Drawing.Point(346, 48);
             this.textBox_DKADDR.Name = "textBox_DKADDR";
             this.textBox_DKADDR.Size = new System.Drawing.Size(150, 21);
             this.textBox_DKADDR.TabIndex = 11;
@@ -136,7 +136,7 @@ namespace ExpressTools
             // label7
             // 
             this.label7.AutoSize = true;
-            this.label7.Location = new System.Drawing.Point(344, 80);
+            this.label7.Location = new System.Drawing.Point(315, 80);
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(29, 12);
             this.label7.TabIndex = 12;
@@ -144,14 +144,14 @@ namespace ExpressTools
             // 
             // textBox_DKFY
             // 
-            this.textBox_DKFY.Location = new System.Drawing.Point(375, 76);
+            this.textBox_DKFY.Location = new System.Drawing.Point(346, 76);
             this.textBox_DKFY.Name = "textBox_DKFY";
             this.textBox_DKFY.Size = new System.Drawing.Size(150, 21);
             this.textBox_DKFY.TabIndex = 13;
             // 
             // button2
             // 
-            this.button2.Location = new System.Drawing.Point(190, 144);
+            this.button2.Location = new System.Drawing.Point(176, 144);
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(75, 23);
             this.button2.TabIndex = 14;
@@ -161,7 +161,7 @@ namespace ExpressTools
             // 
             // button3
             // 
-            this.button3.Location = new System.Drawing.Point(280, 144);
+            this.button3.Location = new System.Drawing.Point(266, 144);
             this.button3.Name = "button3";
             this.button3.Size = new System.Drawing.Size(75, 23);
             this.button3.TabIndex = 15;
@@ -173,7 +173,7 @@ namespace ExpressTools
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(545, 187);
+            this.ClientSize = new System.Drawing.Size(516, 187);
             this.Controls.Add(this.button3);
             this.Controls.Add(this.button2);
             this.Controls.Add(this.textBox_DKFY);

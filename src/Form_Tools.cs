@@ -2093,6 +2093,7 @@ namespace ExpressTools
             Process process = new Process();
             process.StartInfo.UseShellExecute = true;
             process.StartInfo.FileName = FileName;
+            xdgOpen(process.StartInfo);
             process.Start();
 
         }
@@ -2223,8 +2224,22 @@ namespace ExpressTools
                     Process process = new Process();
                     process.StartInfo.UseShellExecute = true;
                     process.StartInfo.FileName = newFileName;
+                    xdgOpen(process.StartInfo);
                     process.Start();
                 }
+            }
+        }
+
+        /// <summary>
+        /// Mono's shell execute starts programs only, so on Linux a document goes to the desktop
+        /// through xdg-open; Windows opens it as it is.
+        /// </summary>
+        private static void xdgOpen(ProcessStartInfo info)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                info.Arguments = "\"" + info.FileName.Replace('\\', '/') + "\"";
+                info.FileName = "xdg-open";
             }
         }
 

@@ -107,7 +107,7 @@ namespace ExpressTools
             // label5
             // 
             this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(296, 24);
+            this.label5.Location = new System.Drawing.Point(279, 24);
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(65, 12);
             this.label5.TabIndex = 8;
@@ -115,7 +115,7 @@ namespace ExpressTools
             // 
             // textBox_hdBankName
             // 
-            this.textBox_hdBankName.Location = new System.Drawing.Point(363, 20);
+            this.textBox_hdBankName.Location = new System.Drawing.Point(346, 20);
             this.textBox_hdBankName.Name = "textBox_hdBankName";
             this.textBox_hdBankName.Size = new System.Drawing.Size(150, 21);
             this.textBox_hdBankName.TabIndex = 9;
@@ -123,7 +123,7 @@ namespace ExpressTools
             // label6
             // 
             this.label6.AutoSize = true;
-            this.label6.Location = new System.Drawing.Point(296, 52);
+            this.label6.Location = new System.Drawing.Point(279, 52);
             this.label6.Name = "label6";
             this.label6.Size = new System.Drawing.Size(65, 12);
             this.label6.TabIndex = 10;
@@ -131,7 +131,7 @@ namespace ExpressTools
             // 
             // textBox_hdBankAddr
             // 
-            this.textBox_hdBankAddr.Location = new System.Drawing.Point(363, 48);
+            this.textBox_hdBankAddr.Location = new System.Drawing.Point(346, 48);
             this.textBox_hdBankAddr.Name = "textBox_hdBankAddr";
             this.textBox_hdBankAddr.Size = new System.Drawing.Size(150, 21);
             this.textBox_hdBankAddr.TabIndex = 11;
@@ -139,7 +139,7 @@ namespace ExpressTools
             // label7
             // 
             this.label7.AutoSize = true;
-            this.label7.Location = new System.Drawing.Point(308, 80);
+            this.label7.Location = new System.Drawing.Point(291, 80);
             this.label7.Name = "label7";
             this.label7.Size = new System.Drawing.Size(53, 12);
             this.label7.TabIndex = 12;
@@ -147,7 +147,7 @@ namespace ExpressTools
             // 
             // textBox_hdUse
             // 
-            this.textBox_hdUse.Location = new System.Drawing.Point(363, 76);
+            this.textBox_hdUse.Location = new System.Drawing.Point(346, 76);
             this.textBox_hdUse.Name = "textBox_hdUse";
             this.textBox_hdUse.Size = new System.Drawing.Size(150, 21);
             this.textBox_hdUse.TabIndex = 13;
@@ -155,7 +155,7 @@ namespace ExpressTools
             // label8
             // 
             this.label8.AutoSize = true;
-            this.label8.Location = new System.Drawing.Point(332, 108);
+            this.label8.Location = new System.Drawing.Point(315, 108);
             this.label8.Name = "label8";
             this.label8.Size = new System.Drawing.Size(29, 12);
             this.label8.TabIndex = 14;
@@ -163,14 +163,14 @@ namespace ExpressTools
             // 
             // textBox_hdMemo
             // 
-            this.textBox_hdMemo.Location = new System.Drawing.Point(363, 104);
+            this.textBox_hdMemo.Location = new System.Drawing.Point(346, 104);
             this.textBox_hdMemo.Name = "textBox_hdMemo";
             this.textBox_hdMemo.Size = new System.Drawing.Size(150, 21);
             this.textBox_hdMemo.TabIndex = 15;
             // 
             // button2
             // 
-            this.button2.Location = new System.Drawing.Point(184, 144);
+            this.button2.Location = new System.Drawing.Point(176, 144);
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(75, 23);
             this.button2.TabIndex = 16;
@@ -180,7 +180,7 @@ namespace ExpressTools
             // 
             // button3
             // 
-            this.button3.Location = new System.Drawing.Point(274, 144);
+            this.button3.Location = new System.Drawing.Point(266, 144);
             this.button3.Name = "button3";
             this.button3.Size = new System.Drawing.Size(75, 23);
             this.button3.TabIndex = 17;
@@ -192,7 +192,7 @@ namespace ExpressTools
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(533, 187);
+            this.ClientSize = new System.Drawing.Size(516, 187);
             this.Controls.Add(this.button3);
             this.Controls.Add(this.button2);
             this.Controls.Add(this.textBox_hdMemo);
