@@ -736,7 +736,7 @@ namespace ExpressTools
                 {
                     if (issg3)
                     {
-                        dataGridView_PLDF.Rows.Remove(dataGridView_PLDF.CurrentRow);
+                        ds_df.Rows.Remove(((DataRowView)dataGridView_PLDF.CurrentRow.DataBoundItem).Row);
                     }
                     else
                     {
@@ -756,7 +756,7 @@ namespace ExpressTools
                 {
                     if(issg4)
                     {
-                        dataGridView_PLDK.Rows.Remove(dataGridView_PLDK.CurrentRow);
+                        ds_dk.Rows.Remove(((DataRowView)dataGridView_PLDK.CurrentRow.DataBoundItem).Row);
                     }
                     else
                     {
@@ -775,7 +775,7 @@ namespace ExpressTools
                 {
                     if (issg5)
                     {
-                        dataGridView_PLHD.Rows.Remove(dataGridView_PLHD.CurrentRow);
+                        ds_hd.Rows.Remove(((DataRowView)dataGridView_PLHD.CurrentRow.DataBoundItem).Row);
                     }
                     else
                     {
@@ -794,7 +794,7 @@ namespace ExpressTools
                 {
                     if (issg6)
                     {
-                        dataGridView_KHDF.Rows.Remove(dataGridView_KHDF.CurrentRow);
+                        ds_kh.Rows.Remove(((DataRowView)dataGridView_KHDF.CurrentRow.DataBoundItem).Row);
                     }
                     else
                     {
@@ -878,8 +878,8 @@ namespace ExpressTools
                         StringBuilder s = new StringBuilder();
                         if (strXml.Substring(0, 1) == "0")
                         {
-                            listInfo.Columns.Clear();
-                            xhdf = str1.Split(';').Length - 1;//下一行接着导入的行编号
+                            listInfo = new DataTable();
+                            xhdf = 1;
                             listInfo.Columns.Add("序号");
                             listInfo.Columns.Add("账号");
                             listInfo.Columns.Add("币种");
@@ -934,6 +934,7 @@ namespace ExpressTools
                                 int p = strstring.Length - 23;
                                 //分割出的数据加入新行中
                                 dr["序号"] = strstring[0];
+                                xhdf = int.Parse(strstring[0]);//下一行接着导入的行编号
                                 dr["账号"] = strstring[1];
                                 dr["币种"] = strstring[2];
                                 dr["交易金额"] = strstring[3];
@@ -991,8 +992,8 @@ namespace ExpressTools
                             issg3 = true;
                         }else if (strXml.Substring(0, 1) == "1")
                         {
-                            listInfo1.Columns.Clear();
-                            xhdk = str1.Split(';').Length - 1;//下一行接着导入的行编号
+                            listInfo1 = new DataTable();
+                            xhdk = 1;
                             listInfo1.Columns.Add("序号");
                             listInfo1.Columns.Add("第三方用户号");
                             listInfo1.Columns.Add("代扣户名");
@@ -1011,6 +1012,7 @@ namespace ExpressTools
                                 string[] strstring = strings[i].Split('|');
                                 //分割出的数据加入新行中
                                 dr["序号"] = strstring[0];
+                                xhdk = int.Parse(strstring[0]);//下一行接着导入的行编号
                                 dr["第三方用户号"] = strstring[1];
                                 dr["代扣户名"] = strstring[2];
                                 dr["代扣账号"] = strstring[3];
@@ -1029,8 +1031,8 @@ namespace ExpressTools
                         }
                         else if (strXml.Substring(0, 1) == "2")
                         {
-                            listInfo2.Columns.Clear();
-                            xhhd = str1.Split(';').Length - 1;//下一行接着导入的行编号
+                            listInfo2 = new DataTable();
+                            xhhd = 1;
                             listInfo2.Columns.Add("序号");
                             listInfo2.Columns.Add("收款人账号");
                             listInfo2.Columns.Add("收款人名称");
@@ -1049,6 +1051,7 @@ namespace ExpressTools
                                 string[] strstring = strings[i].Split('|');
                                 //分割出的数据加入新行中
                                 dr["序号"] = strstring[0];
+                                xhhd = int.Parse(strstring[0]);//下一行接着导入的行编号
                                 dr["收款人账号"] = strstring[1];
                                 dr["收款人名称"] = strstring[2];
                                 dr["币种"] = strstring[3];
@@ -2395,10 +2398,10 @@ namespace ExpressTools
                 {
                     string str = File.ReadAllText(strFileN);
                     string strXml = DecryptFileN(str, key);
-                    string[] strings = Regex.Split(strXml, ",;", RegexOptions.IgnoreCase);
+                    string[] strings = Regex.Split(strXml, ",;", RegexOptions.IgnoreCase)[1].Split(';');//每行以;结尾
                     listInfo4.Columns.Clear();
                     listInfo4.Columns.Add("文件行数据");
-                    for (int i = 0; i < strings.Length; i++)
+                    for (int i = 0; i < strings.Length - 1; i++)
                     {
                         //创建新行
                         DataRow dr = listInfo4.NewRow(); 
@@ -2446,10 +2449,10 @@ namespace ExpressTools
                 {
                     string str = File.ReadAllText(strFileN);
                     string strXml = DecryptFileN(str, key);
-                    string[] strings = Regex.Split(strXml, ",;", RegexOptions.IgnoreCase);
+                    string[] strings = Regex.Split(strXml, ",;", RegexOptions.IgnoreCase)[1].Split(';');//每行以;结尾
                     listInfo5.Columns.Clear();
                     listInfo5.Columns.Add("文件行数据");
-                    for (int i = 0; i < strings.Length; i++)
+                    for (int i = 0; i < strings.Length - 1; i++)
                     {
                         //创建新行
                         DataRow dr = listInfo5.NewRow();
@@ -2515,10 +2518,10 @@ namespace ExpressTools
                 {
                     string str = File.ReadAllText(strFileN);
                     string str1 =  DecryptFileN(str, key);
-                    string[] strs = Regex.Split(str1, ",;", RegexOptions.IgnoreCase);
+                    string[] strs = Regex.Split(str1, ",;", RegexOptions.IgnoreCase)[1].Split(new string[] { "|END" }, StringSplitOptions.None);//每行的各列以|结尾，行以END结尾
                     listInfo6.Columns.Clear();
                     listInfo6.Columns.Add("文件行数据");
-                    for (int i = 0; i < strs.Length; i++)
+                    for (int i = 0; i < strs.Length - 1; i++)
                     {
                         //创建新行
                         DataRow dr = listInfo6.NewRow();

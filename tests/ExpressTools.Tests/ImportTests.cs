@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -94,6 +95,89 @@ namespace ExpressTools.Tests
                     DataTable table = new[] { tools.ds_df, tools.ds_dk, tools.ds_hd }[tab];
                     Assert.Same(table, Get<DataGridView>(tools, grids[tab]).DataSource);
                     Assert.Equal("30", table.Rows[2][tab == 0 ? 3 : 4]);
+                    tools.Close();
+                }
+            });
+        }
+
+        /// <summary>删除单行 on an imported batch takes the chosen row out of the table the grid shows.</summary>
+        [Fact]
+        public void DeleteAfterImportRemovesTheChosenRow()
+        {
+            InChild(() =>
+            {
+                string[] grids = { "dataGridView_PLDF", "dataGridView_PLDK", "dataGridView_PLHD", "dataGridView_KHDF" };
+                string[] templates = { "批量代发工资模板", "批量代扣文件上传模板", "批量汇兑模板", "跨行代发工资模板" };
+                Func<int, string[]>[] rows = { n => Batches.DF(n, 21), Batches.DK, Batches.HD, Batches.KH };
+                for (int tab = 0; tab < 4; tab++)
+                {
+                    Form_Tools tools = Start(0);
+                    Import(tools, Batches.Fill(templates[tab], rows[tab](1), rows[tab](2), rows[tab](3)));
+                    DataGridView grid = Get<DataGridView>(tools, grids[tab]);
+                    grid.CurrentCell = grid.Rows[1].Cells[0];
+                    Click(tools, "toolStripButton2_Click");
+                    Assert.Equal("2/20", Status(tools));
+                    DataTable table = new[] { tools.ds_df, tools.ds_dk, tools.ds_hd, tools.ds_kh }[tab];
+                    Assert.Equal(new[] { rows[tab](1)[0], rows[tab](3)[0] }, table.Rows.Cast<DataRow>().Select(r => r[0] + ""));
+                    tools.Close();
+                }
+            });
+        }
+
+        /// <summary>
+        /// A .prirerix imported over keyed-in rows shows just the file's rows, and the next keyed row
+        /// is numbered after the file's last one.
+        /// </summary>
+        [Fact]
+        public void PrirerixImportReplacesKeyedRows()
+        {
+            InChild(() =>
+            {
+                string dir = TempDir();
+                string[] grids = { "dataGridView_PLDF", "dataGridView_PLDK", "dataGridView_PLHD" };
+                string[] rows = { "2|1002|CNY|10" + new string('|', 39) + ";3|1003|CNY|10" + new string('|', 39) + ";",
+                    "2|U2|张二|6222|10|CNY|地址|附言|EN;3|U3|张三|6223|10|CNY|地址|附言|EN;",
+                    "2|6222|张二|CNY|10|银行|地址|用途|备注|EN;3|6223|张三|CNY|10|银行|地址|用途|备注|EN;" };
+                Func<int, AddInfo>[] keyed = { n => new AddInfo { PLDFMB = "2", ACCNO = "200" + n, AMOUNT = "1" },
+                    n => new AddInfo { OTHUSERNO = "K" + n, DKAMT = "1" }, n => new AddInfo { hdAcctNo = "700" + n, hdAmount = "1" } };
+                for (int tab = 0; tab < 3; tab++)
+                {
+                    string file = Path.Combine(dir, tab + ".prirerix");
+                    File.WriteAllText(file, Form_Tools.EncryptFile(tab + "|2|20|工资,;" + rows[tab], Key));
+                    Form_Tools tools = Start(tab);
+                    tools.frm_transfEvent(keyed[tab](1));
+                    tools.frm_transfEvent(keyed[tab](2));
+                    Import(tools, file);
+                    Assert.Equal("2/20", Status(tools));
+                    tools.frm_transfEvent(keyed[tab](3));
+                    Assert.Equal(new[] { "2", "3", "4" }, Get<DataGridView>(tools, grids[tab]).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + ""));
+                    tools.Close();
+                }
+            });
+        }
+
+        /// <summary>
+        /// A fiscal .prirerix imported through 导入财政统发文件 shows one row a line (a K row's cells
+        /// joined by |), and the tab writes the same file again.
+        /// </summary>
+        [Fact]
+        public void FiscalPrirerixImportsBackOneRowALine()
+        {
+            InChild(() =>
+            {
+                string dir = TempDir();
+                string[] menus = { "JCFileSToolStripMenuItem_Click", "MXFileDToolStripMenuItem_Click", "DKFileKToolStripMenuItem_Click" };
+                string[] grids = { "dataGridView_CZS", "dataGridView_CZD", "dataGridView_CZK" };
+                string[] texts = { "4,;S|1;S|2;S|3;", "5,;D|1;D|2;", "6,;1|张三|1101|6222|10|水费||END2|李四|1102|6223|20|电费|备注|END" };
+                string[][] lines = { new[] { "S|1", "S|2", "S|3" }, new[] { "D|1", "D|2" }, new[] { "1|张三|1101|6222|10|水费|", "2|李四|1102|6223|20|电费|备注" } };
+                for (int i = 0; i < 3; i++)
+                {
+                    string file = Path.Combine(dir, i + ".prirerix");
+                    File.WriteAllText(file, Form_Tools.EncryptFile(texts[i], Key));
+                    Form_Tools tools = Start(0);
+                    Answer(() => Click(tools, menus[i]), Choose(file));
+                    Assert.Equal(lines[i], Get<DataGridView>(tools, grids[i]).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + ""));
+                    Assert.Equal(texts[i], tools.appendData());
                     tools.Close();
                 }
             });
