@@ -741,7 +741,7 @@ namespace ExpressTools
                     else
                     {
                         DataView dv = listInfo.DefaultView;
-                        dv.Table.Rows.RemoveAt(dataGridView_PLDF.CurrentRow.Index);
+                        dv.Table.Rows.Remove(((DataRowView)dataGridView_PLDF.CurrentRow.DataBoundItem).Row);//按所选行删除，表格排序后行号与表中顺序不同
                         dataGridView_PLDF.DataSource = dv.Table.DefaultView;
                     }
                 }
@@ -761,7 +761,7 @@ namespace ExpressTools
                     else
                     {
                         DataView dv = listInfo1.DefaultView;
-                        dv.Table.Rows.RemoveAt(dataGridView_PLDK.CurrentRow.Index);
+                        dv.Table.Rows.Remove(((DataRowView)dataGridView_PLDK.CurrentRow.DataBoundItem).Row);//按所选行删除，表格排序后行号与表中顺序不同
                     }
                 }
             }
@@ -780,7 +780,7 @@ namespace ExpressTools
                     else
                     {
                         DataView dv = listInfo2.DefaultView;
-                        dv.Table.Rows.RemoveAt(dataGridView_PLHD.CurrentRow.Index);
+                        dv.Table.Rows.Remove(((DataRowView)dataGridView_PLHD.CurrentRow.DataBoundItem).Row);//按所选行删除，表格排序后行号与表中顺序不同
                     }
                 }
             }
@@ -799,7 +799,7 @@ namespace ExpressTools
                     else
                     {
                         DataView dv = listInfo3.DefaultView;
-                        dv.Table.Rows.RemoveAt(dataGridView_KHDF.CurrentRow.Index);
+                        dv.Table.Rows.Remove(((DataRowView)dataGridView_KHDF.CurrentRow.DataBoundItem).Row);//按所选行删除，表格排序后行号与表中顺序不同
                     }
                 }
             }
@@ -1732,6 +1732,10 @@ namespace ExpressTools
         private void dataGridView_PLDF_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             int rowIndex = e.RowIndex;
+            if (rowIndex < 0)//双击的是列标题
+            {
+                return;
+            }
             string oldxh = "";
             string oldjyje = "";
             AddInfo p_info = new AddInfo();
@@ -1935,6 +1939,10 @@ namespace ExpressTools
         private void dataGridView_PLDK_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             int rowIndex = e.RowIndex;
+            if (rowIndex < 0)//双击的是列标题
+            {
+                return;
+            }
             string oldxh = "";
             string oldjyje = "";
             AddInfo p_info = new AddInfo();
@@ -2127,6 +2135,10 @@ namespace ExpressTools
         private void dataGridView_PLHD_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             int rowIndex = e.RowIndex;
+            if (rowIndex < 0)//双击的是列标题
+            {
+                return;
+            }
             string oldxh = "";
             string oldjyje = "";
             AddInfo p_info = new AddInfo();
@@ -2276,6 +2288,10 @@ namespace ExpressTools
         private void dataGridView_KHDF_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             int rowIndex = e.RowIndex;
+            if (rowIndex < 0)//双击的是列标题
+            {
+                return;
+            }
             string oldxh = "";
             string oldjyje = "";
             AddInfo p_info = new AddInfo();

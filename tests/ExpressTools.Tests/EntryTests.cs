@@ -1,4 +1,7 @@
 using System;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -101,6 +104,32 @@ namespace ExpressTools.Tests
             Get<ComboBox>(form, "comboBox_KHKHLX").SelectedValue = "1";
             Get<ComboBox>(form, "comboBox_KHJMSF").SelectedValue = "1";
             Set(form, "textBox_KHKHJE", amount);
+        }
+
+        /// <summary>删除单行 after a click on a column header sorted the grid takes out the row chosen.</summary>
+        [Fact]
+        public void DeleteAfterSortRemovesTheChosenRow()
+        {
+            InChild(() =>
+            {
+                string[] grids = { "dataGridView_PLDF", "dataGridView_PLDK", "dataGridView_PLHD", "dataGridView_KHDF" };
+                Func<int, AddInfo>[] keyed = { n => new AddInfo { PLDFMB = "1", ACCNO = "100" + n, AMOUNT = "1" }, n => new AddInfo { OTHUSERNO = "U" + n, DKAMT = "1" },
+                    n => new AddInfo { hdAcctNo = "600" + n, hdAmount = "1" }, n => new AddInfo { KHKHXM = n + "", KHKHJE = "1" } };
+                for (int tab = 0; tab < 4; tab++)
+                {
+                    Form_Tools tools = Start(tab);
+                    for (int n = 1; n <= 3; n++)
+                    {
+                        tools.frm_transfEvent(keyed[tab](n));
+                    }
+                    DataGridView grid = Get<DataGridView>(tools, grids[tab]);
+                    grid.Sort(grid.Columns[0], ListSortDirection.Descending);
+                    grid.CurrentCell = grid.Rows[0].Cells[0];
+                    Click(tools, "toolStripButton2_Click");
+                    Assert.Equal(new[] { "1", "2" }, ((DataView)grid.DataSource).Table.Rows.Cast<DataRow>().Select(r => r[0] + ""));
+                    tools.Close();
+                }
+            });
         }
 
         /// <summary>Each dialog refuses an empty amount with its message and keeps the row out.</summary>
