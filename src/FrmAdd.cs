@@ -331,7 +331,7 @@ namespace ExpressTools
                     textBox_IDNO.Focus();
                     return;
                 }
-                if (string.IsNullOrEmpty(dateTimePicker_ZJDQJ.Value.ToString("yyyyMMdd")))
+                if (dateTimePicker_ZJDQJ.CustomFormat == " ")//重填或添加后清空的日期
                 {
                     MessageBox.Show("新开户数据证件到期日不能为空!");
                     dateTimePicker_ZJDQJ.Focus();
@@ -438,6 +438,17 @@ namespace ExpressTools
                 }
             }
 
+            foreach (TextBox box in new TextBox[] { textBox_SRHJ, textBox_JBGZ, textBox_JXGZ, textBox_JBT, textBox_JBGZ1, textBox_QTSR, textBox_ZCHJ, textBox_YLBX1, textBoxYLBX1, textBox_ZFGJJ1,
+                textBox_SYBX1, textBox_GSBX1, textBox_GRSDS, textBox_KQKK, textBox_DWBXX, textBox_YLBX2, textBoxYLBX2, textBox_ZFGJJ, textBox_SYBX2, textBox_GSBX2 })
+            {
+                decimal value;
+                if (box.Text.Trim() != "" && !decimal.TryParse(box.Text.Trim(), out value))
+                {
+                    box.Focus();
+                    MessageBox.Show("金额输入格式不正确，请重新输入！");
+                    return;
+                }
+            }
             decimal srhj = strTodecimal(textBox_SRHJ.Text.Trim());
             decimal jbgz = strTodecimal(textBox_JBGZ.Text.Trim());
             decimal jxgz = strTodecimal(this.textBox_JXGZ.Text.Trim());
@@ -445,8 +456,7 @@ namespace ExpressTools
             decimal jbgz1 = strTodecimal(this.textBox_JBGZ1.Text.Trim());
             decimal qtsr = strTodecimal(this.textBox_QTSR.Text.Trim());
             // Blank boxes count as 0 through strTodecimal, so an empty breakdown passes all three
-            // sum checks. A non-numeric entry makes decimal.Parse throw instead of showing a
-            // message.
+            // sum checks. A non-numeric entry was refused with a message above.
             if (srhj != jbgz + jxgz + jbt + jbgz1 + qtsr)
             {
                 MessageBox.Show("收入合计=基本工资+绩效工资+津补贴+加班工资+其他收入!");
@@ -886,7 +896,7 @@ namespace ExpressTools
         /// </summary>
         private void comboBoxPLDFMB_SelectedValueChanged(object sender, EventArgs e)
         {
-            if ("2".Equals(comboBoxPLDFMB.SelectedValue.ToString()))
+            if ("2".Equals(comboBoxPLDFMB.SelectedValue + ""))//重填时没有选中项
             {
                 label12.Visible = true;
                 textBoxSSDWMC.Visible = true;
