@@ -50,24 +50,25 @@ namespace ExpressTools
             // that is not found, returns an empty table with no messages.
             string extension = Path.GetExtension(filePath).ToLower();//获文件后缀名，转换成小写
             ISheet sheet = null;
-            FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read);//读取文件
-
-            if (extension == ".xlsx")
+            using (FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read))//读取文件，读完即关闭
             {
-                XSSFWorkbook workbook = new XSSFWorkbook(fs);
-                sheet = (ISheet)(workbook.GetSheet(sheetName));
-                if (sheet != null)
+                if (extension == ".xlsx")
                 {
-                    dataTable = GetSheetDataTable(sheet, out outMsg);
+                    XSSFWorkbook workbook = new XSSFWorkbook(fs);
+                    sheet = (ISheet)(workbook.GetSheet(sheetName));
+                    if (sheet != null)
+                    {
+                        dataTable = GetSheetDataTable(sheet, out outMsg);
+                    }
                 }
-            }
-            else if (extension == ".xls")
-            {
-                HSSFWorkbook workbook = new HSSFWorkbook(fs);
-                sheet = (ISheet)(workbook.GetSheet(sheetName));
-                if (sheet != null)
+                else if (extension == ".xls")
                 {
-                    dataTable = GetSheetDataTable(sheet, out outMsg);
+                    HSSFWorkbook workbook = new HSSFWorkbook(fs);
+                    sheet = (ISheet)(workbook.GetSheet(sheetName));
+                    if (sheet != null)
+                    {
+                        dataTable = GetSheetDataTable(sheet, out outMsg);
+                    }
                 }
             }
 
@@ -134,12 +135,16 @@ namespace ExpressTools
                 // startCol is used as a row index here: it is the row that supplies the header
                 // names.
                 IRow headRow = sheet.GetRow(startCol);//获取同一行数据
-                // A blank header cell adds no column. Data indexes after it then shift against the
-                // sheet's columns.
+                // A blank or missing header cell still adds a column (named Column1, ...), so the
+                // data below keeps the sheet's column indexes.
                 if (headRow.GetCell(colIndex) != null)//当前行不为空时
                 {
                     headRow.GetCell(colIndex).SetCellType(CellType.String);
                     dataTable.Columns.Add(headRow.GetCell(colIndex).StringCellValue);
+                }
+                else
+                {
+                    dataTable.Columns.Add();
                 }
             }
 
@@ -166,7 +171,7 @@ namespace ExpressTools
                     if (dataRow.GetCell(columnIndex) != null)
                     {
                         ICell cell = dataRow.GetCell(columnIndex);
-                        switch (cell.CellType)
+                        switch (cell.CellType == CellType.Formula ? cell.CachedFormulaResultType : cell.CellType)//公式按其计算结果读取
                         {
                             case CellType.Blank:
                                 dataRow_must[columnIndex] = "";
@@ -181,7 +186,7 @@ namespace ExpressTools
                                 dataRow_must[columnIndex] = cell.StringCellValue.Trim();
                                 break;
                             default:
-                                dataRow_must[columnIndex] = cell.StringCellValue.Trim();//与STRING相同的处理方式
+                                dataRow_must[columnIndex] = cell.ToString().Trim();//布尔值等取其文字
                                 break;
                         }
                     }
@@ -197,11 +202,12 @@ namespace ExpressTools
                     if (colCount == 9)//批量代扣
                     {
                         string xh = dataRow_must[0].ToString().Trim();
-                        // int.Parse throws FormatException when the sequence cell is not an
-                        // integer, so one bad sequence number stops the whole import rather than
-                        // adding a message. The value is stored so later code can read the last
-                        // sequence number.
-                        xhhd = int.Parse(xh);//将序列号字符转成int型数据，去掉标题头
+                        // A sequence cell that is not an integer adds a message. The value is stored
+                        // so later code can read the last sequence number.
+                        if (!int.TryParse(xh, out xhhd))//将序列号字符转成int型数据，去掉标题头
+                        {
+                            sbr.Append("序号为").Append(xh).Append("的序号格式不正确!\n");
+                        }
                         string sm = dataRow_must[4].ToString().Trim();//金额
                         // An amount made only of zeros and dots counts as empty. For example,
                         // "0.00" becomes "" after both replacements.
@@ -210,9 +216,8 @@ namespace ExpressTools
                             sbr.Append("序号为").Append(xh).Append("的金额不能为空!\n");
                         }
                         // Checks the format: digits only once the dots are removed, with no
-                        // leading or trailing dot. A value such as "1.2.3" still passes this test
-                        // because every dot is removed first.
-                        if (sm.StartsWith(".") || sm.EndsWith(".") || !isNumeric(sm.Replace(".", "")))
+                        // leading or trailing dot and at most one dot, so "1.2.3" is rejected.
+                        if (sm.StartsWith(".") || sm.EndsWith(".") || sm.IndexOf(".") != sm.LastIndexOf(".") || !isNumeric(sm.Replace(".", "")))
                         {
                             sbr.Append("序号为").Append(xh).Append("的金额格式不正确!\n");
                         }
@@ -264,7 +269,7 @@ namespace ExpressTools
                         {
                             sbr.Append("姓名为:" + xm + "的实发金额不能为空!\n");
                         }
-                        if (je.StartsWith(".") || je.EndsWith(".") || !isNumeric(je.Replace(".", "")))
+                        if (je.StartsWith(".") || je.EndsWith(".") || je.IndexOf(".") != je.LastIndexOf(".") || !isNumeric(je.Replace(".", "")))
                         {
                             sbr.Append("姓名为:" + xm + "的实发金额格式不正确!\n");
                         }
@@ -278,7 +283,8 @@ namespace ExpressTools
                             sbr.Append("姓名为:" + xm + "的收款人是否境内非居民个人不能为空!\n");
                         }
                         //校验金额数
-                        decimal sjgz = strTodecimal(obj[7].ToString().Trim());
+                        decimal sjgz;
+                        decimal.TryParse(je, out sjgz);//格式不正确的金额上面已提示
                         decimal srhjbiao = strTodecimal(obj[10].ToString().Trim());
                         decimal ylgz = strTodecimal(obj[11].ToString().Trim());
                         decimal jxgz = strTodecimal(obj[12].ToString().Trim());
@@ -320,10 +326,13 @@ namespace ExpressTools
 
                         //校验序号
                         string lineindex = obj[0].ToString();
-                        // int.Parse throws on a non-integer sequence cell here too. A numeric cell
+                        // A non-integer sequence cell adds a message here too. A numeric cell
                         // arrives as its double value turned into text, so a cell holding 3 gives
                         // "3".
-                        xhdf = int.Parse(lineindex);
+                        if (!int.TryParse(lineindex, out xhdf))
+                        {
+                            sbr.Append("序号为").Append(lineindex).Append("的序号格式不正确\n");
+                        }
 
                         //账号
                         string bz = obj[1].ToString();
@@ -367,7 +376,7 @@ namespace ExpressTools
                             {
                                 if (amount.Contains("."))
                                 {
-                                    if (amount.StartsWith(".") || !System.Text.RegularExpressions.Regex.IsMatch(amount.Replace(".", ""), "^[0-9]*$"))
+                                    if (amount.StartsWith(".") || amount.IndexOf(".") != amount.LastIndexOf(".") || !System.Text.RegularExpressions.Regex.IsMatch(amount.Replace(".", ""), "^[0-9]*$"))
                                     {
                                         sbr.Append("序号为").Append(lineindex).Append("的交易金额格式不正确\n");
                                     }
@@ -698,8 +707,9 @@ namespace ExpressTools
                             }
 
                             // The transaction amount is parsed after its format checks. A value
-                            // those checks rejected can make decimal.Parse throw here.
-                            decimal sjje = strTodecimal(amount);
+                            // those checks rejected counts as 0 here; its message is already added.
+                            decimal sjje;
+                            decimal.TryParse(amount, out sjje);
                             if ((srhjbiao != 0 || zchj != 0) && (sjje != srhjbiao - zchj))
                             {
                                 sbr.Append("序号为").Append(lineindex).Append("的交易金额 不等于 收入合计-支出合计!\n");
@@ -742,7 +752,8 @@ namespace ExpressTools
                                 sbr.Append("序号为").Append(lineindex).Append("的单位保险项 不等于 养老保险(单位)+医疗保险(单位)+住房公积金(单位)+失业保险(单位)+工伤保险(单位)!\n");
                             }
 
-                            decimal sjje = strTodecimal(amount);
+                            decimal sjje;
+                            decimal.TryParse(amount, out sjje);
                             if ((srhjbiao != 0 || zchj != 0) && (sjje != srhjbiao - zchj))
                             {
                                 sbr.Append("序号为").Append(lineindex).Append("的交易金额 不等于 收入合计-支出合计!\n");
@@ -755,8 +766,10 @@ namespace ExpressTools
                         DataRow obj = dataRow_must;
 
                         string xh = obj[0].ToString();
-                        // A non-integer sequence number throws here instead of adding a message.
-                        xhdk = int.Parse(xh);//将序列号字符转成int型数据，去掉标题头
+                        if (!int.TryParse(xh, out xhdk))//将序列号字符转成int型数据，去掉标题头
+                        {
+                            sbr.Append("序号为").Append(xh).Append("的序号格式不正确!\n");
+                        }
                         // Columns after index 7 are dropped once a data row has been read. The
                         // loop runs again for every later row but finds nothing left to remove.
                         // Rows already added lose those values along with the columns.

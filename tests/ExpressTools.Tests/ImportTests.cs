@@ -2,7 +2,10 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using NPOI.SS.UserModel;
+using NPOI.XSSF.UserModel;
 using Xunit;
 
 namespace ExpressTools.Tests
@@ -207,6 +210,67 @@ namespace ExpressTools.Tests
                     }
                     Assert.Equal(width == 41 ? "" : "单位2", shown.Rows[1]["所属单位名称"] + "");
                 }
+            });
+        }
+
+        /// <summary>
+        /// An Excel batch reads a formula by its value and a TRUE as its text and keeps a column whose
+        /// header cell is blank; a file that is no workbook is left free for the user to mend.
+        /// </summary>
+        [Fact]
+        public void ExcelImportReadsTheCellsAsTheSheetShowsThem()
+        {
+            InChild(() =>
+            {
+                string path = Batches.Fill("批量汇兑模板", Batches.HD(1), Batches.HD(2));
+                XSSFWorkbook book;
+                using (FileStream fs = File.OpenRead(path))
+                {
+                    book = new XSSFWorkbook(fs);
+                }
+                ISheet sheet = book.GetSheet("Sheet1");
+                sheet.GetRow(5).RemoveCell(sheet.GetRow(5).GetCell(7));
+                IRow row = sheet.GetRow(sheet.LastRowNum);
+                row.GetCell(4).SetCellFormula("5+5");
+                row.GetCell(8).SetCellValue(true);
+                book.GetCreationHelper().CreateFormulaEvaluator().EvaluateAll();
+                using (FileStream fs = File.Create(path))
+                {
+                    book.Write(fs);
+                }
+                Form_Tools tools = Start(0);
+                Import(tools, path);
+                Assert.Equal(new object[] { "2", "62222", "张2", "CNY", "10", "银行", "地址", "用途", "TRUE" }, tools.ds_hd.Rows[1].ItemArray);
+                Assert.Equal("2/20", Status(tools));
+                string broken = Path.Combine(TempDir(), "批量汇兑模板.xlsx");
+                File.WriteAllText(broken, "不是工作簿");
+                try
+                {
+                    Import(tools, broken);
+                }
+                catch (TargetInvocationException)
+                {
+                    // ExcelRead lets the workbook's error through, and the import stops.
+                }
+                File.Open(broken, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+            });
+        }
+
+        /// <summary>An amount that fails the format check is reported, and the batch is not imported.</summary>
+        [Fact]
+        public void AmountThatIsNoNumberIsReported()
+        {
+            InChild(() =>
+            {
+                string[] df = Batches.DF(1, 42);
+                df[3] = "14a7";
+                string[] kh = Batches.KH(1);
+                kh[7] = "1O";
+                Form_Tools tools = Start(0);
+                Answer(() => Click(tools, "toolStripButton3_Click"), Choose(Batches.Fill("批量代发工资模板(财政明细)", df)),
+                    form => { Assert.StartsWith("序号为1的交易金额格式不正确\n", Message(form)); form.Close(); });
+                Answer(() => Click(tools, "toolStripButton3_Click"), Choose(Batches.Fill("跨行代发工资模板", kh)), Says("姓名为:张1的实发金额格式不正确!\n"));
+                Assert.Equal(0, Get<DataGridView>(tools, "dataGridView_PLDF").Rows.Count + Get<DataGridView>(tools, "dataGridView_KHDF").Rows.Count);
             });
         }
 
