@@ -314,10 +314,9 @@ namespace ExpressTools.config
                 if (dfbz == "1")
                 {
                     
-                    // This writes to root/accList, while the new-file branch and iniDatatable use
-                    // dfaccList. If the file has no accList element, node is null and AppendChild
-                    // throws.
-                    XmlNode node = xmlDoc.SelectSingleNode("root/accList");
+                    // Written to root/dfaccList, the list that the new-file branch creates and
+                    // iniDatatable reads.
+                    XmlNode node = xmlDoc.SelectSingleNode("root/dfaccList");
                     XmlElement node1 = xmlDoc.CreateElement("acc");
                     node1.SetAttribute("accName", dt["accName"].ToString().Trim());
                     node1.SetAttribute("jyje", dt["jyje"].ToString().Trim());

@@ -220,13 +220,16 @@ namespace ExpressTools.config
             string value = null;
             XmlNamespaceManager ns = new XmlNamespaceManager(new NameTable());
 
-            // Returns null when the node is missing or has no children, and the foreach then
-            // throws a NullReferenceException.
+            // Returns null when the node is missing or has no children: then there is no value.
             XmlNodeList nodes = getChildrenNodesOfNodeName(nodePath);
+            if (nodes == null)
+            {
+                return value;
+            }
             foreach (XmlNode node in nodes)
             {
-                //指定节点
-                if (node.OuterXml.Contains(attributeName))
+                //指定节点：带有该属性的子节点
+                if (node.Attributes != null && node.Attributes[attributeName] != null)
                 {
                     value = node.InnerText;
                 }
