@@ -41,21 +41,21 @@ namespace ExpressTools
         public string IPHONE { get; set; }
         public string PLDFMB { get; set; }
         public string SSDWMC { get; set; }
-        //代扣姓名
+        //序号
         public string DKID { get; set; }
-        //证件号码
+        //第三方用户号
         public string OTHUSERNO { get; set; }
         //姓名
-        public string DKMANE { get; set; }
+        public string DKNAME { get; set; }
         //卡号
         public string DKNO { get; set; }
         //币种
         public string DKCCY { get; set; }
         //金额
         public string DKAMT { get; set; }
-        //完全否
+        //附言
         public string DKFY { get; set; }
-        //地区
+        //用户地址
         public string DKADDR { get; set; }
 
 
@@ -65,9 +65,9 @@ namespace ExpressTools
         public string JBGZ { get; set; }
         //绩效工资
         public string JXGZ { get; set; }
-        //浮动补贴
+        //津补贴
         public string JBT { get; set; }
-        //基本工资（用于更正）
+        //加班工资
         public string JBGZ1 { get; set; }
         //其他收入
         public string QTSR { get; set; }
@@ -121,12 +121,12 @@ namespace ExpressTools
         public string KHKHHH { get; set; }
         public string KHKHJE { get; set; }
         public string KHKHYT { get; set; }
-        public string KHZFGJJ1 { get; set; }
+        public string KHLBX1 { get; set; }
         public string KHKQKK { get; set; } 
         public string KHGRSDS { get; set; }
         public string KHGSBX1 { get; set; }
         public string KHSYBX1 { get; set; }
-        public string KHYLBX { get; set; }
+        public string KHZFGJJ1 { get; set; }
         public string KHYLBX1 { get; set; }
         public string KHZCHJ { get; set; }
         public string KHQTSR { get; set; }
@@ -142,7 +142,7 @@ namespace ExpressTools
         public string KHGZYF { get; set; }
         public string KHBZ { get; set; }
         public string KHIDCARD { get; set; }
-        public string KHIPONE { get; set; }
+        public string KHPHONE { get; set; }
 
 
         /// <summary>

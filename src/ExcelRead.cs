@@ -101,10 +101,10 @@ namespace ExpressTools
                     headerRow = checkRow;
                 }
             }
-            int startCol = 1;
+            int startRow_head = 1;
             int startRow_content = 2;
             // colCount picks the template. This sets the amount column index, the row holding the
-            // headers (startCol) and the first data row. Sheets that match no branch keep header
+            // headers (startRow_head) and the first data row. Sheets that match no branch keep header
             // row 1 and data from row 2.
             if (colCount == 25)//授薪类型的模板
             {
@@ -121,20 +121,18 @@ namespace ExpressTools
             else if (colCount == 9)//BAPI模板
             {
                 amtIndex = 6;
-                startCol = 5;
+                startRow_head = 5;
                 startRow_content = 6;
             }
             else if ("CZK".Equals(importFileSign))
             {
                 startRow_content = 1;
-                startCol = 0;
+                startRow_head = 0;
             }
             //设置表头数据
             for (int colIndex = 0; colIndex < colCount; colIndex++)
             {
-                // startCol is used as a row index here: it is the row that supplies the header
-                // names.
-                IRow headRow = sheet.GetRow(startCol);//获取同一行数据
+                IRow headRow = sheet.GetRow(startRow_head);//获取同一行数据
                 // A blank or missing header cell still adds a column (named Column1, ...), so the
                 // data below keeps the sheet's column indexes.
                 if (headRow.GetCell(colIndex) != null)//当前行不为空时
@@ -199,7 +197,7 @@ namespace ExpressTools
                     dataTable.Rows.Add(dataRow_must);
 
                     //此处循环校验输入的Excel文件中的内容
-                    if (colCount == 9)//批量代扣
+                    if (colCount == 9)//批量汇兑
                     {
                         string xh = dataRow_must[0].ToString().Trim();
                         // A sequence cell that is not an integer adds a message. The value is stored

@@ -18,7 +18,7 @@ namespace ExpressTools
             this.label1 = new System.Windows.Forms.Label();
             this.textBox_OTHUSERNO = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.textBox_DKMANE = new System.Windows.Forms.TextBox();
+            this.textBox_DKNAME = new System.Windows.Forms.TextBox();
             this.label3 = new System.Windows.Forms.Label();
             this.textBox_DKNO = new System.Windows.Forms.TextBox();
             this.label4 = new System.Windows.Forms.Label();
@@ -58,12 +58,12 @@ namespace ExpressTools
             this.label2.TabIndex = 2;
             this.label2.Text = "代扣户名";
             // 
-            // textBox_DKMANE
+            // textBox_DKNAME
             // 
-            this.textBox_DKMANE.Location = new System.Drawing.Point(105, 48);
-            this.textBox_DKMANE.Name = "textBox_DKMANE";
-            this.textBox_DKMANE.Size = new System.Drawing.Size(150, 21);
-            this.textBox_DKMANE.TabIndex = 3;
+            this.textBox_DKNAME.Location = new System.Drawing.Point(105, 48);
+            this.textBox_DKNAME.Name = "textBox_DKNAME";
+            this.textBox_DKNAME.Size = new System.Drawing.Size(150, 21);
+            this.textBox_DKNAME.TabIndex = 3;
             // 
             // label3
             // 
@@ -186,7 +186,7 @@ namespace ExpressTools
             this.Controls.Add(this.label4);
             this.Controls.Add(this.textBox_DKNO);
             this.Controls.Add(this.label3);
-            this.Controls.Add(this.textBox_DKMANE);
+            this.Controls.Add(this.textBox_DKNAME);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.textBox_OTHUSERNO);
             this.Controls.Add(this.label1);
@@ -205,7 +205,7 @@ namespace ExpressTools
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox textBox_OTHUSERNO;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.TextBox textBox_DKMANE;
+        private System.Windows.Forms.TextBox textBox_DKNAME;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.TextBox textBox_DKNO;
         private System.Windows.Forms.Label label4;

@@ -24,7 +24,7 @@ namespace ExpressTools
             addinfo = info;
 
             textBox_OTHUSERNO.Text = addinfo.OTHUSERNO;
-            textBox_DKMANE.Text = addinfo.DKMANE;
+            textBox_DKNAME.Text = addinfo.DKNAME;
             textBox_DKNO.Text = addinfo.DKNO;
             textBox_DKAMT.Text = addinfo.DKAMT;
             comboBox_DKCCY.SelectedValue = addinfo.DKCCY;
@@ -50,7 +50,7 @@ namespace ExpressTools
         private void button3_Click(object sender, EventArgs e)
         {
             textBox_OTHUSERNO.Text = "";
-            textBox_DKMANE.Text = "";
+            textBox_DKNAME.Text = "";
             textBox_DKNO.Text = "";
             textBox_DKAMT.Text = "";
             comboBox_DKCCY.SelectedIndex = 1;
@@ -65,7 +65,7 @@ namespace ExpressTools
                 return;
             }
             addinfo.OTHUSERNO = textBox_OTHUSERNO.Text.Trim();
-            addinfo.DKMANE = textBox_DKMANE.Text.Trim();
+            addinfo.DKNAME = textBox_DKNAME.Text.Trim();
             addinfo.DKNO = textBox_DKNO.Text.Trim();
             addinfo.DKAMT = textBox_DKAMT.Text.Trim();
             addinfo.DKCCY = comboBox_DKCCY.SelectedValue + "";

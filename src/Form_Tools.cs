@@ -467,7 +467,7 @@ namespace ExpressTools
                     xhdk++;
                     dr[0] = xhdk;
                     dr[1] = AInfo.OTHUSERNO;
-                    dr[2] = AInfo.DKMANE;
+                    dr[2] = AInfo.DKNAME;
                     dr[3] = AInfo.DKNO;
                     dr[4] = AInfo.DKAMT;
                     dr[5] = AInfo.DKCCY;
@@ -492,7 +492,7 @@ namespace ExpressTools
                         DataRow dr = listInfo1.NewRow();
                         dr["序号"] = xhdk;
                         dr["第三方用户号"] = AInfo.OTHUSERNO;
-                        dr["代扣户名"] = AInfo.DKMANE;
+                        dr["代扣户名"] = AInfo.DKNAME;
                         dr["代扣账号"] = AInfo.DKNO;
                         dr["代扣金额"] = AInfo.DKAMT;
                         dr["币种"] = AInfo.DKCCY;
@@ -514,7 +514,7 @@ namespace ExpressTools
                         xhdk++;
                         dr["序号"] = xhdk;
                         dr["第三方用户号"] = AInfo.OTHUSERNO;
-                        dr["代扣户名"] = AInfo.DKMANE;
+                        dr["代扣户名"] = AInfo.DKNAME;
                         dr["代扣账号"] = AInfo.DKNO;
                         dr["代扣金额"] = AInfo.DKAMT;
                         dr["币种"] = AInfo.DKCCY;
@@ -598,7 +598,7 @@ namespace ExpressTools
                     DataRow dr = ds_kh.NewRow();
                     dr[0] = AInfo.KHKHXM;
                     dr[1] = AInfo.KHIDCARD;
-                    dr[2] = AInfo.KHIPONE;
+                    dr[2] = AInfo.KHPHONE;
                     dr[3] = AInfo.KHKHZH;
                     dr[4] = AInfo.KHKHLX;
                     dr[5] = AInfo.KHKHYK;
@@ -614,8 +614,8 @@ namespace ExpressTools
                     dr[15] = AInfo.KHQTSR;
                     dr[16] = AInfo.KHZCHJ;
                     dr[17] = AInfo.KHYLBX1;
-                    dr[18] = AInfo.KHZFGJJ1;
-                    dr[19] = AInfo.KHYLBX;
+                    dr[18] = AInfo.KHLBX1;
+                    dr[19] = AInfo.KHZFGJJ1;
                     dr[20] = AInfo.KHSYBX1;
                     dr[21] = AInfo.KHGSBX1;
                     dr[22] = AInfo.KHGRSDS;
@@ -656,7 +656,7 @@ namespace ExpressTools
                         DataRow dr = listInfo3.NewRow();
                         dr["*姓名"] = AInfo.KHKHXM;
                         dr["*身份证号"] = AInfo.KHIDCARD;
-                        dr["*手机号"] = AInfo.KHIPONE;
+                        dr["*手机号"] = AInfo.KHPHONE;
                         dr["*账号"] = AInfo.KHKHZH;
                         dr["*代发类型"] = AInfo.KHKHLX;
                         dr["收款银行"] = AInfo.KHKHYK;
@@ -672,8 +672,8 @@ namespace ExpressTools
                         dr["其他收入"] = AInfo.KHQTSR;
                         dr["支出合计"] = AInfo.KHZCHJ;
                         dr["养老保险"] = AInfo.KHYLBX1;
-                        dr["医疗保险"] = AInfo.KHZFGJJ1;
-                        dr["住房公积金"] = AInfo.KHYLBX;
+                        dr["医疗保险"] = AInfo.KHLBX1;
+                        dr["住房公积金"] = AInfo.KHZFGJJ1;
                         dr["失业保险"] = AInfo.KHSYBX1;
                         dr["工伤保险"] = AInfo.KHGSBX1;
                         dr["个人所得税"] = AInfo.KHGRSDS;
@@ -688,7 +688,7 @@ namespace ExpressTools
                         DataRow dr = listInfo3.NewRow();
                         dr["*姓名"] = AInfo.KHKHXM;
                         dr["*身份证号"] = AInfo.KHIDCARD;
-                        dr["*手机号"] = AInfo.KHIPONE;
+                        dr["*手机号"] = AInfo.KHPHONE;
                         dr["*账号"] = AInfo.KHKHZH;
                         dr["*代发类型"] = AInfo.KHKHLX;
                         dr["收款银行"] = AInfo.KHKHYK;
@@ -704,8 +704,8 @@ namespace ExpressTools
                         dr["其他收入"] = AInfo.KHQTSR;
                         dr["支出合计"] = AInfo.KHZCHJ;
                         dr["养老保险"] = AInfo.KHYLBX1;
-                        dr["医疗保险"] = AInfo.KHZFGJJ1;
-                        dr["住房公积金"] = AInfo.KHYLBX;
+                        dr["医疗保险"] = AInfo.KHLBX1;
+                        dr["住房公积金"] = AInfo.KHZFGJJ1;
                         dr["失业保险"] = AInfo.KHSYBX1;
                         dr["工伤保险"] = AInfo.KHGSBX1;
                         dr["个人所得税"] = AInfo.KHGRSDS;
@@ -1470,25 +1470,25 @@ namespace ExpressTools
         /// <summary>
         /// 加密封装类
         /// </summary>
-        /// <param name="sInputFilename"></param>
+        /// <param name="sInputText"></param>
         /// <param name="sOutoputFilename"></param>
         /// <param name="skey"></param>
-        public static void EncryptFile(string sInputFilename, string sOutoputFilename, string skey)
+        public static void EncryptFile(string sInputText, string sOutoputFilename, string skey)
         {
             //目标文件
-            System.IO.FileStream fin = new FileStream(sOutoputFilename, FileMode.Create, FileAccess.Write);
+            System.IO.FileStream fout = new FileStream(sOutoputFilename, FileMode.Create, FileAccess.Write);
             
             DESCryptoServiceProvider cryto = new DESCryptoServiceProvider();
             cryto.Key = System.Text.Encoding.ASCII.GetBytes(skey);
             cryto.IV = System.Text.Encoding.ASCII.GetBytes(skey);
 
             System.Security.Cryptography.ICryptoTransform encryptor = cryto.CreateEncryptor();
-            CryptoStream cs = new CryptoStream(fin, encryptor, CryptoStreamMode.Write);
+            CryptoStream cs = new CryptoStream(fout, encryptor, CryptoStreamMode.Write);
 
-            byte[] InFileByte = System.Text.Encoding.Default.GetBytes(sInputFilename);
+            byte[] InFileByte = System.Text.Encoding.Default.GetBytes(sInputText);
             cs.Write(InFileByte, 0, InFileByte.Length);
             cs.Close();
-            fin.Close();
+            fout.Close();
             MessageBox.Show("导出成功！");
         }
 
@@ -1505,8 +1505,8 @@ namespace ExpressTools
             //源文件
             System.IO.FileStream fin = new FileStream(sInputFilename, FileMode.Open, FileAccess.Read);
 
-            System.Security.Cryptography.ICryptoTransform encryptor = cryto.CreateDecryptor();
-            CryptoStream cs = new CryptoStream(fin, encryptor, CryptoStreamMode.Read);
+            System.Security.Cryptography.ICryptoTransform decryptor = cryto.CreateDecryptor();
+            CryptoStream cs = new CryptoStream(fin, decryptor, CryptoStreamMode.Read);
 
             System.IO.StreamReader sr = new StreamReader(cs, System.Text.Encoding.Default);
             string str = sr.ReadToEnd();
@@ -1949,7 +1949,7 @@ namespace ExpressTools
             p_info.DKID = dataGridView_PLDK.CurrentRow.Cells[0].Value.ToString();
             oldxh = p_info.DKID;
             p_info.OTHUSERNO = dataGridView_PLDK.CurrentRow.Cells[1].Value.ToString();
-            p_info.DKMANE = dataGridView_PLDK.CurrentRow.Cells[2].Value.ToString();
+            p_info.DKNAME = dataGridView_PLDK.CurrentRow.Cells[2].Value.ToString();
             p_info.DKNO = dataGridView_PLDK.CurrentRow.Cells[3].Value.ToString();
             p_info.DKAMT = dataGridView_PLDK.CurrentRow.Cells[4].Value.ToString();
             oldjyje = p_info.DKAMT;
@@ -1990,7 +1990,7 @@ namespace ExpressTools
             }
             dataGridView_PLDK.CurrentRow.Cells[0].Value = p_info.DKID;
             dataGridView_PLDK.CurrentRow.Cells[1].Value = p_info.OTHUSERNO;
-            dataGridView_PLDK.CurrentRow.Cells[2].Value = p_info.DKMANE;
+            dataGridView_PLDK.CurrentRow.Cells[2].Value = p_info.DKNAME;
             dataGridView_PLDK.CurrentRow.Cells[3].Value = p_info.DKNO;
             dataGridView_PLDK.CurrentRow.Cells[4].Value = p_info.DKAMT;
             dataGridView_PLDK.CurrentRow.Cells[5].Value = p_info.DKCCY;
@@ -2297,7 +2297,7 @@ namespace ExpressTools
             AddInfo p_info = new AddInfo();
             p_info.KHKHXM = dataGridView_KHDF.CurrentRow.Cells[0].Value.ToString();
             p_info.KHIDCARD = dataGridView_KHDF.CurrentRow.Cells[1].Value.ToString();
-            p_info.KHIPONE = dataGridView_KHDF.CurrentRow.Cells[2].Value.ToString();
+            p_info.KHPHONE = dataGridView_KHDF.CurrentRow.Cells[2].Value.ToString();
             p_info.KHKHZH = dataGridView_KHDF.CurrentRow.Cells[3].Value.ToString();
             string khkhlx = dataGridView_KHDF.CurrentRow.Cells[4].Value.ToString();
             if ("行内".Equals(khkhlx) || "1".Equals(khkhlx))
@@ -2338,8 +2338,8 @@ namespace ExpressTools
             p_info.KHQTSR = dataGridView_KHDF.CurrentRow.Cells[15].Value.ToString();
             p_info.KHZCHJ = dataGridView_KHDF.CurrentRow.Cells[16].Value.ToString();
             p_info.KHYLBX1 = dataGridView_KHDF.CurrentRow.Cells[17].Value.ToString();
-            p_info.KHZFGJJ1 = dataGridView_KHDF.CurrentRow.Cells[18].Value.ToString();
-            p_info.KHYLBX = dataGridView_KHDF.CurrentRow.Cells[19].Value.ToString();
+            p_info.KHLBX1 = dataGridView_KHDF.CurrentRow.Cells[18].Value.ToString();
+            p_info.KHZFGJJ1 = dataGridView_KHDF.CurrentRow.Cells[19].Value.ToString();
             p_info.KHSYBX1 = dataGridView_KHDF.CurrentRow.Cells[20].Value.ToString();
             p_info.KHGSBX1 = dataGridView_KHDF.CurrentRow.Cells[21].Value.ToString();
             p_info.KHGRSDS = dataGridView_KHDF.CurrentRow.Cells[22].Value.ToString();
@@ -2354,7 +2354,7 @@ namespace ExpressTools
             }
             dataGridView_KHDF.CurrentRow.Cells[0].Value = p_info.KHKHXM;
             dataGridView_KHDF.CurrentRow.Cells[1].Value = p_info.KHIDCARD;
-            dataGridView_KHDF.CurrentRow.Cells[2].Value = p_info.KHIPONE;
+            dataGridView_KHDF.CurrentRow.Cells[2].Value = p_info.KHPHONE;
             dataGridView_KHDF.CurrentRow.Cells[3].Value = p_info.KHKHZH;
             dataGridView_KHDF.CurrentRow.Cells[4].Value = p_info.KHKHLX;
             dataGridView_KHDF.CurrentRow.Cells[5].Value = p_info.KHKHYK;
@@ -2370,8 +2370,8 @@ namespace ExpressTools
             dataGridView_KHDF.CurrentRow.Cells[15].Value = p_info.KHQTSR;
             dataGridView_KHDF.CurrentRow.Cells[16].Value = p_info.KHZCHJ;
             dataGridView_KHDF.CurrentRow.Cells[17].Value = p_info.KHYLBX1;
-            dataGridView_KHDF.CurrentRow.Cells[18].Value = p_info.KHZFGJJ1;
-            dataGridView_KHDF.CurrentRow.Cells[19].Value = p_info.KHYLBX;
+            dataGridView_KHDF.CurrentRow.Cells[18].Value = p_info.KHLBX1;
+            dataGridView_KHDF.CurrentRow.Cells[19].Value = p_info.KHZFGJJ1;
             dataGridView_KHDF.CurrentRow.Cells[20].Value = p_info.KHSYBX1;
             dataGridView_KHDF.CurrentRow.Cells[21].Value = p_info.KHGSBX1;
             dataGridView_KHDF.CurrentRow.Cells[22].Value = p_info.KHGRSDS;

@@ -37,7 +37,7 @@ namespace ExpressTools
             this.label43 = new System.Windows.Forms.Label();
             this.textBox_ZFGJJ = new System.Windows.Forms.TextBox();
             this.label44 = new System.Windows.Forms.Label();
-            this.textBoxYLBX2 = new System.Windows.Forms.TextBox();
+            this.textBox_LBX2 = new System.Windows.Forms.TextBox();
             this.label45 = new System.Windows.Forms.Label();
             this.textBox_YLBX2 = new System.Windows.Forms.TextBox();
             this.label46 = new System.Windows.Forms.Label();
@@ -47,7 +47,7 @@ namespace ExpressTools
             this.textBox_GRSDS = new System.Windows.Forms.TextBox();
             this.textBox_GSBX1 = new System.Windows.Forms.TextBox();
             this.textBox_SYBX1 = new System.Windows.Forms.TextBox();
-            this.textBoxYLBX1 = new System.Windows.Forms.TextBox();
+            this.textBox_LBX1 = new System.Windows.Forms.TextBox();
             this.textBox_YLBX1 = new System.Windows.Forms.TextBox();
             this.textBox_ZCHJ = new System.Windows.Forms.TextBox();
             this.textBox_QTSR = new System.Windows.Forms.TextBox();
@@ -152,7 +152,7 @@ namespace ExpressTools
             this.panel2.Controls.Add(this.label43);
             this.panel2.Controls.Add(this.textBox_ZFGJJ);
             this.panel2.Controls.Add(this.label44);
-            this.panel2.Controls.Add(this.textBoxYLBX2);
+            this.panel2.Controls.Add(this.textBox_LBX2);
             this.panel2.Controls.Add(this.label45);
             this.panel2.Controls.Add(this.textBox_YLBX2);
             this.panel2.Controls.Add(this.label46);
@@ -162,7 +162,7 @@ namespace ExpressTools
             this.panel2.Controls.Add(this.textBox_GRSDS);
             this.panel2.Controls.Add(this.textBox_GSBX1);
             this.panel2.Controls.Add(this.textBox_SYBX1);
-            this.panel2.Controls.Add(this.textBoxYLBX1);
+            this.panel2.Controls.Add(this.textBox_LBX1);
             this.panel2.Controls.Add(this.textBox_YLBX1);
             this.panel2.Controls.Add(this.textBox_ZCHJ);
             this.panel2.Controls.Add(this.textBox_QTSR);
@@ -401,12 +401,12 @@ namespace ExpressTools
             this.label44.TabIndex = 57;
             this.label44.Text = "住房公积金(单位)";
             // 
-            // textBoxYLBX2
+            // textBox_LBX2
             // 
-            this.textBoxYLBX2.Location = new System.Drawing.Point(630, 392);
-            this.textBoxYLBX2.Name = "textBoxYLBX2";
-            this.textBoxYLBX2.Size = new System.Drawing.Size(149, 21);
-            this.textBoxYLBX2.TabIndex = 56;
+            this.textBox_LBX2.Location = new System.Drawing.Point(630, 392);
+            this.textBox_LBX2.Name = "textBox_LBX2";
+            this.textBox_LBX2.Size = new System.Drawing.Size(149, 21);
+            this.textBox_LBX2.TabIndex = 56;
             // 
             // label45
             // 
@@ -477,12 +477,12 @@ namespace ExpressTools
             this.textBox_SYBX1.Size = new System.Drawing.Size(149, 21);
             this.textBox_SYBX1.TabIndex = 47;
             // 
-            // textBoxYLBX1
+            // textBox_LBX1
             // 
-            this.textBoxYLBX1.Location = new System.Drawing.Point(630, 317);
-            this.textBoxYLBX1.Name = "textBoxYLBX1";
-            this.textBoxYLBX1.Size = new System.Drawing.Size(149, 21);
-            this.textBoxYLBX1.TabIndex = 46;
+            this.textBox_LBX1.Location = new System.Drawing.Point(630, 317);
+            this.textBox_LBX1.Name = "textBox_LBX1";
+            this.textBox_LBX1.Size = new System.Drawing.Size(149, 21);
+            this.textBox_LBX1.TabIndex = 46;
             // 
             // textBox_YLBX1
             // 
@@ -1070,7 +1070,7 @@ namespace ExpressTools
         private System.Windows.Forms.Label label43;
         private System.Windows.Forms.TextBox textBox_ZFGJJ;
         private System.Windows.Forms.Label label44;
-        private System.Windows.Forms.TextBox textBoxYLBX2;
+        private System.Windows.Forms.TextBox textBox_LBX2;
         private System.Windows.Forms.Label label45;
         private System.Windows.Forms.TextBox textBox_YLBX2;
         private System.Windows.Forms.Label label46;
@@ -1080,7 +1080,7 @@ namespace ExpressTools
         private System.Windows.Forms.TextBox textBox_GRSDS;
         private System.Windows.Forms.TextBox textBox_GSBX1;
         private System.Windows.Forms.TextBox textBox_SYBX1;
-        private System.Windows.Forms.TextBox textBoxYLBX1;
+        private System.Windows.Forms.TextBox textBox_LBX1;
         private System.Windows.Forms.TextBox textBox_YLBX1;
         private System.Windows.Forms.TextBox textBox_ZCHJ;
         private System.Windows.Forms.TextBox textBox_QTSR;

@@ -83,14 +83,14 @@ namespace ExpressTools
             textBox_ZCHJ.Text = addinfo.ZCHJ;
             textBox_YLBX1.Text = addinfo.YLBX1;
             textBox_ZFGJJ1.Text = addinfo.ZFGJJ1;
-            textBoxYLBX1.Text = addinfo.LBX1;
+            textBox_LBX1.Text = addinfo.LBX1;
             textBox_SYBX1.Text = addinfo.SYBX1;
             textBox_GSBX1.Text = addinfo.GSBX1;
             textBox_GRSDS.Text = addinfo.GRSDS;
             textBox_KQKK.Text = addinfo.KQKK;
             textBox_DWBXX.Text = addinfo.DWBXX;
             textBox_YLBX2.Text = addinfo.YLBX2;
-            textBoxYLBX2.Text = addinfo.LBX2;
+            textBox_LBX2.Text = addinfo.LBX2;
             textBox_ZFGJJ.Text = addinfo.ZFGJJ;
             textBox_SYBX2.Text = addinfo.SYBX2;
             textBox_GSBX2.Text = addinfo.GSBX2;
@@ -438,8 +438,8 @@ namespace ExpressTools
                 }
             }
 
-            foreach (TextBox box in new TextBox[] { textBox_SRHJ, textBox_JBGZ, textBox_JXGZ, textBox_JBT, textBox_JBGZ1, textBox_QTSR, textBox_ZCHJ, textBox_YLBX1, textBoxYLBX1, textBox_ZFGJJ1,
-                textBox_SYBX1, textBox_GSBX1, textBox_GRSDS, textBox_KQKK, textBox_DWBXX, textBox_YLBX2, textBoxYLBX2, textBox_ZFGJJ, textBox_SYBX2, textBox_GSBX2 })
+            foreach (TextBox box in new TextBox[] { textBox_SRHJ, textBox_JBGZ, textBox_JXGZ, textBox_JBT, textBox_JBGZ1, textBox_QTSR, textBox_ZCHJ, textBox_YLBX1, textBox_LBX1, textBox_ZFGJJ1,
+                textBox_SYBX1, textBox_GSBX1, textBox_GRSDS, textBox_KQKK, textBox_DWBXX, textBox_YLBX2, textBox_LBX2, textBox_ZFGJJ, textBox_SYBX2, textBox_GSBX2 })
             {
                 decimal value;
                 if (box.Text.Trim() != "" && !decimal.TryParse(box.Text.Trim(), out value))
@@ -466,7 +466,7 @@ namespace ExpressTools
                 decimal zchj = strTodecimal(this.textBox_ZCHJ.Text.Trim());
                 decimal ylbx1 = strTodecimal(this.textBox_YLBX1.Text.Trim());
                 decimal zfgjj1 = strTodecimal(this.textBox_ZFGJJ1.Text.Trim());
-                decimal lbx1 = strTodecimal(this.textBoxYLBX1.Text.Trim());
+                decimal lbx1 = strTodecimal(this.textBox_LBX1.Text.Trim());
                 decimal sybx1 = strTodecimal(this.textBox_SYBX1.Text.Trim());
                 decimal gsbx1 = strTodecimal(this.textBox_GSBX1.Text.Trim());
                 decimal grsds = strTodecimal(this.textBox_GRSDS.Text.Trim());
@@ -479,7 +479,7 @@ namespace ExpressTools
                 {
                     decimal dwbxx = strTodecimal(this.textBox_DWBXX.Text.Trim());
                     decimal ylbx2 = strTodecimal(this.textBox_YLBX2.Text.Trim());
-                    decimal lbx2 = strTodecimal(this.textBoxYLBX2.Text.Trim());
+                    decimal lbx2 = strTodecimal(this.textBox_LBX2.Text.Trim());
                     decimal zfgjj = strTodecimal(this.textBox_ZFGJJ.Text.Trim());
                     decimal sybx2 = strTodecimal(this.textBox_SYBX2.Text.Trim());
                     decimal gsbx2 = strTodecimal(this.textBox_GSBX2.Text.Trim());
@@ -513,7 +513,7 @@ namespace ExpressTools
                             addinfo.QTSR = this.textBox_QTSR.Text;
                             addinfo.ZCHJ = this.textBox_ZCHJ.Text;
                             addinfo.YLBX1 = this.textBox_YLBX1.Text;
-                            addinfo.LBX1 = this.textBoxYLBX1.Text;
+                            addinfo.LBX1 = this.textBox_LBX1.Text;
                             addinfo.ZFGJJ1 = this.textBox_ZFGJJ1.Text;
                             addinfo.SYBX1 = this.textBox_SYBX1.Text;
                             addinfo.GSBX1 = this.textBox_GSBX1.Text;
@@ -521,7 +521,7 @@ namespace ExpressTools
                             addinfo.KQKK = this.textBox_KQKK.Text;
                             addinfo.DWBXX = this.textBox_DWBXX.Text;
                             addinfo.YLBX2 = this.textBox_YLBX2.Text;
-                            addinfo.LBX2 = this.textBoxYLBX2.Text;
+                            addinfo.LBX2 = this.textBox_LBX2.Text;
                             addinfo.ZFGJJ = this.textBox_ZFGJJ.Text;
                             addinfo.SYBX2 = this.textBox_SYBX2.Text;
                             addinfo.GSBX2 = this.textBox_GSBX2.Text;
@@ -576,7 +576,7 @@ namespace ExpressTools
                             this.textBox_ZCHJ.Text = "";
                             this.textBox_YLBX1.Text = "";
                             this.textBox_ZFGJJ1.Text = "";
-                            this.textBoxYLBX1.Text = "";
+                            this.textBox_LBX1.Text = "";
                             this.textBox_ZFGJJ1.Text = "";
                             this.textBox_SYBX1.Text = "";
                             this.textBox_GSBX1.Text = "";
@@ -584,7 +584,7 @@ namespace ExpressTools
                             this.textBox_KQKK.Text = "";
                             this.textBox_DWBXX.Text = "";
                             this.textBox_YLBX2.Text = "";
-                            this.textBoxYLBX2.Text = "";
+                            this.textBox_LBX2.Text = "";
                             this.textBox_ZFGJJ.Text = "";
                             this.textBox_SYBX2.Text = "";
                             this.textBox_GSBX2.Text = "";

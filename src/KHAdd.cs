@@ -26,7 +26,7 @@ namespace ExpressTools
 
             textBox_KHKHXM.Text = addinfo.KHKHXM;
             textBox_KHIDCARD.Text = addinfo.KHIDCARD;
-            textBox_KHIPONE.Text = addinfo.KHIPONE;
+            textBox_KHPHONE.Text = addinfo.KHPHONE;
             textBox_KHKHZH.Text = addinfo.KHKHZH;
             comboBox_KHKHLX.SelectedValue = addinfo.KHKHLX;
             textBox_KHKHYK.Text = addinfo.KHKHYK;
@@ -42,8 +42,8 @@ namespace ExpressTools
             textBox_KHQTSR.Text = addinfo.KHQTSR;
             textBox_KHZCHJ.Text = addinfo.KHZCHJ;
             textBox_KHYLBX1.Text = addinfo.KHYLBX1;
+            textBox_KHLBX1.Text = addinfo.KHLBX1;
             textBox_KHZFGJJ1.Text = addinfo.KHZFGJJ1;
-            textBox_KHYLBX.Text = addinfo.KHYLBX;
             textBox_KHSYBX1.Text = addinfo.KHSYBX1;
             textBox_KHGSBX1.Text = addinfo.KHGSBX1;
             textBox_KHGRSDS.Text = addinfo.KHGRSDS;
@@ -96,7 +96,7 @@ namespace ExpressTools
             {
                 msg = "姓名为:" + xm + "的身份证号不能为空!";
             }
-            else if (textBox_KHIPONE.Text.Trim() == "")
+            else if (textBox_KHPHONE.Text.Trim() == "")
             {
                 msg = "姓名为:" + xm + "的手机号不能为空!";
             }
@@ -133,8 +133,8 @@ namespace ExpressTools
             {
                 msg = "姓名为:" + xm + "的收入合计 不等于 基本工资+绩效工资+津补贴+加班工资+其他收入!";
             }
-            else if (zchj != ExcelRead.strTodecimal(textBox_KHYLBX1.Text.Trim()) + ExcelRead.strTodecimal(textBox_KHZFGJJ1.Text.Trim())
-                + ExcelRead.strTodecimal(textBox_KHYLBX.Text.Trim()) + ExcelRead.strTodecimal(textBox_KHSYBX1.Text.Trim())
+            else if (zchj != ExcelRead.strTodecimal(textBox_KHYLBX1.Text.Trim()) + ExcelRead.strTodecimal(textBox_KHLBX1.Text.Trim())
+                + ExcelRead.strTodecimal(textBox_KHZFGJJ1.Text.Trim()) + ExcelRead.strTodecimal(textBox_KHSYBX1.Text.Trim())
                 + ExcelRead.strTodecimal(textBox_KHGSBX1.Text.Trim()) + ExcelRead.strTodecimal(textBox_KHGRSDS.Text.Trim())
                 + ExcelRead.strTodecimal(textBox_KHKQKK.Text.Trim()) + ExcelRead.strTodecimal(textBox_KHKHZC.Text.Trim()))
             {
@@ -152,7 +152,7 @@ namespace ExpressTools
 
             addinfo.KHKHXM = xm;
             addinfo.KHIDCARD = textBox_KHIDCARD.Text.Trim();
-            addinfo.KHIPONE = textBox_KHIPONE.Text.Trim();
+            addinfo.KHPHONE = textBox_KHPHONE.Text.Trim();
             addinfo.KHKHZH = textBox_KHKHZH.Text.Trim();
             addinfo.KHKHLX = comboBox_KHKHLX.Text.Substring(comboBox_KHKHLX.Text.IndexOf("-") + 1);
             addinfo.KHKHYK = textBox_KHKHYK.Text.Trim();
@@ -168,8 +168,8 @@ namespace ExpressTools
             addinfo.KHQTSR = textBox_KHQTSR.Text.Trim();
             addinfo.KHZCHJ = textBox_KHZCHJ.Text.Trim();
             addinfo.KHYLBX1 = textBox_KHYLBX1.Text.Trim();
+            addinfo.KHLBX1 = textBox_KHLBX1.Text.Trim();
             addinfo.KHZFGJJ1 = textBox_KHZFGJJ1.Text.Trim();
-            addinfo.KHYLBX = textBox_KHYLBX.Text.Trim();
             addinfo.KHSYBX1 = textBox_KHSYBX1.Text.Trim();
             addinfo.KHGSBX1 = textBox_KHGSBX1.Text.Trim();
             addinfo.KHGRSDS = textBox_KHGRSDS.Text.Trim();

@@ -169,15 +169,15 @@ namespace ExpressTools.config
         }
 
         /// <summary>
-        /// Returns true only when sigan is "NATION" or "JOB" and some item's text before its first
-        /// '-' equals strNode exactly. Any other sigan returns false.
+        /// Returns true only when sign is "NATION" or "JOB" and some item's text before its first
+        /// '-' equals strNode exactly. Any other sign returns false.
         /// </summary>
-        public static bool checkConfig(string sigan, string strNode)
+        public static bool checkConfig(string sign, string strNode)
         {
             bool flag = false;
             String filePath = Application.StartupPath;
             XmlHelper helper = new XmlHelper(filePath, DeviceConfigName);
-            if ("NATION".Equals(sigan))
+            if ("NATION".Equals(sign))
             {
                 
                 XmlNodeList xmlList = helper.getNodeListByNodeName("root/NATION/item");
@@ -192,7 +192,7 @@ namespace ExpressTools.config
 
                 }
             }
-            if ("JOB".Equals(sigan))
+            if ("JOB".Equals(sign))
             {
                 XmlNodeList xmlList = helper.getNodeListByNodeName("root/JOB/item");
                 foreach (XmlNode item in xmlList)

@@ -393,18 +393,17 @@ namespace ExpressTools.config
         /// <summary>
         /// 根据父节点路径名建立其子节点的列表
         /// </summary>
-        /// <param name="superNodeName"></param>
+        /// <param name="nodePath"></param>
         /// <returns></returns>
-        public XmlNodeList getNodeListByNodeName(string superNodeName)
+        public XmlNodeList getNodeListByNodeName(string nodePath)
         {
-            if (string.IsNullOrEmpty(superNodeName))
+            if (string.IsNullOrEmpty(nodePath))
             {
-                throw new XmlException("查询的节点" + superNodeName + "不能为空");
+                throw new XmlException("查询的节点" + nodePath + "不能为空");
             }
             XmlNamespaceManager ns= new XmlNamespaceManager(new NameTable());
-            // Despite the parameter name, this returns the nodes matched by the XPath itself, for
-            // example every item under root/CCY, and not the children of a named parent.
-            XmlNodeList childNodes = _doc.SelectNodes(superNodeName, ns);
+            // Returns the nodes matched by the XPath itself, for example every item under root/CCY.
+            XmlNodeList childNodes = _doc.SelectNodes(nodePath, ns);
             return childNodes;
         }
 

@@ -73,7 +73,7 @@ namespace ExpressTools.Tests
             {
                 Assert.Equal("CNY", Get<ComboBox>(form, "comboBox_DKCCY").SelectedValue);
                 Set(form, "textBox_OTHUSERNO", "U" + name);
-                Set(form, "textBox_DKMANE", name);
+                Set(form, "textBox_DKNAME", name);
                 Set(form, "textBox_DKAMT", amount);
             }, "textBox_DKAMT"));
         }
@@ -99,7 +99,7 @@ namespace ExpressTools.Tests
         {
             Set(form, "textBox_KHKHXM", name);
             Set(form, "textBox_KHIDCARD", "11010119900101123" + (int)name[0] % 10);
-            Set(form, "textBox_KHIPONE", "1380000000" + (int)name[0] % 10);
+            Set(form, "textBox_KHPHONE", "1380000000" + (int)name[0] % 10);
             Set(form, "textBox_KHKHZH", "6222" + (int)name[0]);
             Get<ComboBox>(form, "comboBox_KHKHLX").SelectedValue = "1";
             Get<ComboBox>(form, "comboBox_KHJMSF").SelectedValue = "1";
