@@ -55,7 +55,7 @@ namespace ExpressTools
                 if (extension == ".xlsx")
                 {
                     XSSFWorkbook workbook = new XSSFWorkbook(fs);
-                    sheet = (ISheet)(workbook.GetSheet(sheetName));
+                    sheet = workbook.GetSheet(sheetName);
                     if (sheet != null)
                     {
                         dataTable = GetSheetDataTable(sheet, out outMsg);
@@ -64,7 +64,7 @@ namespace ExpressTools
                 else if (extension == ".xls")
                 {
                     HSSFWorkbook workbook = new HSSFWorkbook(fs);
-                    sheet = (ISheet)(workbook.GetSheet(sheetName));
+                    sheet = workbook.GetSheet(sheetName);
                     if (sheet != null)
                     {
                         dataTable = GetSheetDataTable(sheet, out outMsg);
@@ -813,8 +813,7 @@ namespace ExpressTools
             if (str == "")
                 return 0;
 
-            decimal dec = decimal.Parse(str);
-            return dec;
+            return decimal.Parse(str);
         }
 
         /// <summary>
@@ -858,8 +857,7 @@ namespace ExpressTools
             // false.
             if (idNumber.Length == 18)
             {
-                bool check = CheckIDCard18(idNumber);
-                return check;
+                return CheckIDCard18(idNumber);
             }
             return false;
         }

@@ -135,7 +135,7 @@ namespace ExpressTools
             string str = "张三|男|汉|19900101|示例省示例市示例路１号|" +  
           "110101199001011234|示例市公安局|20171110|20271110|1|01|||" +        
           "|A | ";
-            string[] strArray2 = str.ToString().Split('|');
+            string[] strArray2 = str.Split('|');
         }
         private void toolStripButton1_Click(object sender, EventArgs e)
         {
@@ -361,7 +361,6 @@ namespace ExpressTools
                         dr["失业保险(单位)"] = AInfo.SYBX2;
                         dr["工伤保险(单位)"] = AInfo.GSBX2;
                         listInfo.Rows.Add(dr); //加入到表中
-                        DataView dv = listInfo.DefaultView;
                         dataGridView_PLDF.DataSource = new DataView(listInfo);//列刚重建，换一个视图让表格重新生成列
                     }
                     else
@@ -499,7 +498,6 @@ namespace ExpressTools
                         dr["用户地址"] = AInfo.DKADDR;
                         dr["附言"] = AInfo.DKFY;
                         listInfo1.Rows.Add(dr); //加入到表中
-                        DataView dv = listInfo1.DefaultView;
                         dataGridView_PLDK.DataSource = new DataView(listInfo1);//列刚重建，换一个视图让表格重新生成列
                     }
                     else
@@ -569,7 +567,6 @@ namespace ExpressTools
                         dr["汇款用途"] = AInfo.hdUse;
                         dr["备注"] = AInfo.hdMemo;
                         listInfo2.Rows.Add(dr); //加入到表中
-                        DataView dv = listInfo2.DefaultView;
                         dataGridView_PLHD.DataSource = new DataView(listInfo2);//列刚重建，换一个视图让表格重新生成列
                     }
                     else
@@ -680,7 +677,6 @@ namespace ExpressTools
                         dr["考勤扣款"] = AInfo.KHKQKK;
                         dr["其他支出"] = AInfo.KHKHZC;
                         listInfo3.Rows.Add(dr); //加入到表中
-                        DataView dv = listInfo3.DefaultView;
                         dataGridView_KHDF.DataSource = new DataView(listInfo3);//列刚重建，换一个视图让表格重新生成列
                     }
                     else
@@ -871,11 +867,10 @@ namespace ExpressTools
                     string[] strs = Regex.Split(strXml,",;",RegexOptions.IgnoreCase);
                     if (strs.Length == 2)
                     {
-                        string strType = strs[0].ToString();
+                        string strType = strs[0];
                         string[] strB = strType.Split('|');
                         string type = strB[3];
-                        string str1 = strs[1].ToString();
-                        StringBuilder s = new StringBuilder();
+                        string str1 = strs[1];
                         if (strXml.Substring(0, 1) == "0")
                         {
                             listInfo = new DataTable();
@@ -1338,7 +1333,6 @@ namespace ExpressTools
             sbr.Append(yt);
             sbr.Append(",;");
             int n;
-            string str;
             int m;
             if (tabControl1.SelectedIndex == 0)
             {
@@ -1411,7 +1405,6 @@ namespace ExpressTools
             sbr.Append(bz);
             sbr.Append(",;");
             int n;
-            string str;
             int m;
             if (tabControl1.SelectedIndex == 3)
             {
@@ -1420,7 +1413,6 @@ namespace ExpressTools
                     string type = "2";
                     string zh = "";
                     string khh = "";
-                    string f = "";
                     for (m = 0; m < dataGridView_KHDF.ColumnCount; m++)
                     {
                         if (m == 1)
@@ -2292,7 +2284,6 @@ namespace ExpressTools
             {
                 return;
             }
-            string oldxh = "";
             string oldjyje = "";
             AddInfo p_info = new AddInfo();
             p_info.KHKHXM = dataGridView_KHDF.CurrentRow.Cells[0].Value.ToString();

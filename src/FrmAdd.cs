@@ -231,7 +231,7 @@ namespace ExpressTools
             // is not stored with the record.
             if ("2".Equals(comboBoxPLDFMB.SelectedValue.ToString()))
             {
-                if (string.IsNullOrEmpty(textBoxSSDWMC.Text.ToString()))
+                if (string.IsNullOrEmpty(textBoxSSDWMC.Text))
                 {
                     MessageBox.Show("所属单位名称不能为空!");
                     return;
@@ -239,7 +239,7 @@ namespace ExpressTools
             }
             else
             {
-                if (!string.IsNullOrEmpty(textBoxSSDWMC.Text.ToString()))
+                if (!string.IsNullOrEmpty(textBoxSSDWMC.Text))
                 {
                     textBoxSSDWMC.Text = "";
                 }
@@ -289,7 +289,7 @@ namespace ExpressTools
                     comboBox_CCY.Focus();
                     return;
                 }
-                if (string.IsNullOrEmpty( textBox_C_NAME.Text.ToString()))
+                if (string.IsNullOrEmpty( textBox_C_NAME.Text))
                 {
                     MessageBox.Show("新开户数据中文名称不能为空!");
                     textBox_C_NAME.Focus();
@@ -313,7 +313,7 @@ namespace ExpressTools
                     comboBox_FZGJ.Focus();
                     return;
                 }
-                if (string.IsNullOrEmpty(textBox_QFJG.Text.ToString()))
+                if (string.IsNullOrEmpty(textBox_QFJG.Text))
                 {
                     MessageBox.Show("新开户数据签发机关不能为空!");
                     textBox_QFJG.Focus();
@@ -325,7 +325,7 @@ namespace ExpressTools
                     comboBox_IDTYPE.Focus();
                     return;
                 }
-                if (string.IsNullOrEmpty(textBox_IDNO.Text.ToString()))
+                if (string.IsNullOrEmpty(textBox_IDNO.Text))
                 {
                     MessageBox.Show("新开户数据证件号码不能为空!");
                     textBox_IDNO.Focus();
@@ -369,7 +369,7 @@ namespace ExpressTools
             {
                 // A mobile number must be 11 characters and start with "1". Only digits can be
                 // typed, through textBox_PHONE_KeyPress.
-                if (!(this.textBox_PHONE.Text.StartsWith("1") && this.textBox_PHONE.Text.ToString().Trim().Length == 11))
+                if (!(this.textBox_PHONE.Text.StartsWith("1") && this.textBox_PHONE.Text.Trim().Length == 11))
                 {
                     this.textBox_PHONE.Focus();
                     this.textBox_PHONE.SelectAll();
@@ -382,7 +382,7 @@ namespace ExpressTools
 
             addinfo.PLDFMB = this.comboBoxPLDFMB.SelectedValue.ToString();
             addinfo.ACCNO = this.textBox_ACCNO.Text.Trim();
-            addinfo.CCY = this.comboBox_CCY.SelectedValue.ToString();;
+            addinfo.CCY = this.comboBox_CCY.SelectedValue.ToString();
             addinfo.REMARK = this.textBox_REMARK.Text.Trim();
             addinfo.AMOUNT = this.textBox_AMOUNT.Text.Trim();
             addinfo.C_NAME = this.textBox_C_NAME.Text.Trim();
@@ -747,13 +747,11 @@ namespace ExpressTools
         {
             if (idNumber.Length == 18)
             {
-                var rst = CheckIDCard18(idNumber);
-                return rst;
+                return CheckIDCard18(idNumber);
             }
             else if (idNumber.Length == 15)
             {
-                var rst = CheckIDCard15(idNumber);
-                return rst;
+                return CheckIDCard15(idNumber);
             }
             else
             {

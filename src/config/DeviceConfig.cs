@@ -404,7 +404,6 @@ namespace ExpressTools.config
                 XmlNode TNode = xmlDoc.DocumentElement;
                 XmlNodeList TNodelist = TNode.ChildNodes;
 
-                Dictionary<String, String> dic = new Dictionary<string, string>();
                 foreach (XmlNode item in TNodelist)
                 {
                     string nodeName = item.Name;
@@ -493,7 +492,6 @@ namespace ExpressTools.config
                             }
                             if (el.Attributes["tel"] != null)
                             {
-                                string sss = el.Attributes["tel"].Value;
                                 dtRow["tel"] = el.Attributes["tel"].Value;
                             }
                             if (el.Attributes["phone"] != null)

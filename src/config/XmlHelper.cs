@@ -218,7 +218,6 @@ namespace ExpressTools.config
                 throw new XmlException("要获取的节点属性" + attributeName + "不能为空");
             }
             string value = null;
-            XmlNamespaceManager ns = new XmlNamespaceManager(new NameTable());
 
             // Returns null when the node is missing or has no children: then there is no value.
             XmlNodeList nodes = getChildrenNodesOfNodeName(nodePath);
