@@ -333,7 +333,7 @@ namespace ExpressTools
                         }
 
                         //账号
-                        string bz = obj[1].ToString();
+                        string zh = obj[1].ToString();
 
                         //校验币种
                         string currency = obj[2].ToString().Trim();
@@ -404,8 +404,8 @@ namespace ExpressTools
                             // Nationality and issuing country are looked up in the NATION list
                             // only when they are filled in. The new-account branch also requires
                             // them through regex1, which fails on an empty string.
-                            bool ture = config.DeviceConfig.checkConfig("NATION", guoji);
-                            if (!ture)
+                            bool matched = config.DeviceConfig.checkConfig("NATION", guoji);
+                            if (!matched)
                             {
                                 sbr.Append("序号为").Append(lineindex).Append("的国籍未找到匹配的国籍\n");
                             }
@@ -415,8 +415,8 @@ namespace ExpressTools
                         string fzgj = obj[9].ToString().Trim();
                         if (!string.IsNullOrEmpty(fzgj))
                         {
-                            bool ture = config.DeviceConfig.checkConfig("NATION", fzgj);
-                            if (!ture)
+                            bool matched = config.DeviceConfig.checkConfig("NATION", fzgj);
+                            if (!matched)
                             {
                                 sbr.Append("序号为").Append(lineindex).Append("的发证国家未找到匹配的发证国家\n");
                             }
@@ -431,8 +431,8 @@ namespace ExpressTools
                             {
                                 zylb = zylb.Substring(0, zylb.IndexOf("-"));
                             }
-                            bool ture = config.DeviceConfig.checkConfig("JOB", zylb);
-                            if (!ture)
+                            bool matched = config.DeviceConfig.checkConfig("JOB", zylb);
+                            if (!matched)
                             {
                                 sbr.Append("序号为").Append(lineindex).Append("的职业类别未找到匹配的职业类别\n");
                             }
@@ -448,7 +448,7 @@ namespace ExpressTools
                         }
 
                         //账号为空时为代发新开户，需校验开户信息
-                        if (string.IsNullOrEmpty(bz))
+                        if (string.IsNullOrEmpty(zh))
                         {
                             string gender = obj[7].ToString().Trim();
                             // The only gender codes accepted are 2, 3 and 9.
@@ -457,13 +457,13 @@ namespace ExpressTools
                                 sbr.Append("序号为").Append(lineindex).Append("的性别输入格式错误\n");
                             }
 
-                            bool ture = regex1.IsMatch(guoji);
-                            if (!ture)
+                            bool matched = regex1.IsMatch(guoji);
+                            if (!matched)
                             {
                                 sbr.Append("序号为").Append(lineindex).Append("的国籍只能为大写英文字母\n");
                             }
-                            ture = regex1.IsMatch(fzgj);
-                            if (!ture)
+                            matched = regex1.IsMatch(fzgj);
+                            if (!matched)
                             {
                                 sbr.Append("序号为").Append(lineindex).Append("的发证国家只能为大写英文字母\n");
                             }
@@ -658,7 +658,7 @@ namespace ExpressTools
                             System.Text.RegularExpressions.Regex regex2 = new System.Text.RegularExpressions.Regex("^[0-9]*$");
                             // Digits only. The branch is reached only when the account is not
                             // empty, so "" never gets here.
-                            if (!regex2.IsMatch(bz))
+                            if (!regex2.IsMatch(zh))
                             {
                                 sbr.Append("序号为").Append(lineindex).Append("的账户只能为数字\n");
                             }

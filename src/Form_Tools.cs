@@ -143,7 +143,7 @@ namespace ExpressTools
             {
                 AInfo = new AddInfo();
                 FrmAdd frm = new FrmAdd();
-                frm.transfEvent += new FrmAdd.TransfDeletegate(frm_transfEvent);
+                frm.transfEvent += new FrmAdd.TransfDelegate(frm_transfEvent);
                 frm.ShowDialog();
 
             }
@@ -151,21 +151,21 @@ namespace ExpressTools
             {
                 AInfo = new AddInfo();
                 FormAdd1 frm = new FormAdd1();
-                frm.transfEvent += new FormAdd1.TransfDeletegate(frm_transfEvent);
+                frm.transfEvent += new FormAdd1.TransfDelegate(frm_transfEvent);
                 frm.ShowDialog();
             }
             else if (tabControl1.SelectedIndex == 2)
             {
                 AInfo = new AddInfo();
                 HDAdd frm = new HDAdd();
-                frm.transfEvent += new HDAdd.TransfDeletegate(frm_transfEvent);
+                frm.transfEvent += new HDAdd.TransfDelegate(frm_transfEvent);
                 frm.ShowDialog();
             }
             else if (tabControl1.SelectedIndex == 3)
             {
                 AInfo = new AddInfo();
                 KHAdd frm = new KHAdd();
-                frm.transfEvent += new KHAdd.TransfDeletegate(frm_transfEvent);
+                frm.transfEvent += new KHAdd.TransfDelegate(frm_transfEvent);
                 frm.ShowDialog();
             }
         }

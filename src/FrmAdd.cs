@@ -207,9 +207,9 @@ namespace ExpressTools
             textBoxSSDWMC.Text = "";
 
         }
-        public delegate void TransfDeletegate(AddInfo info_V);
+        public delegate void TransfDelegate(AddInfo info_V);
         //声明自定义事件
-        public event TransfDeletegate transfEvent;
+        public event TransfDelegate transfEvent;
 
         /// <summary>
         /// Validates the record, copies it into addinfo and hands it back. In edit mode it closes

@@ -36,9 +36,9 @@ namespace ExpressTools
         }
         public AddInfo addinfo = new AddInfo();
         public bool isClick = false;
-        public delegate void TransfDeletegate(AddInfo info_V);
+        public delegate void TransfDelegate(AddInfo info_V);
         //声明自定义事件
-        public event TransfDeletegate transfEvent;
+        public event TransfDelegate transfEvent;
 
         /// <summary>
         /// 参数加载
